@@ -159,12 +159,12 @@ namespace elmeTia
                 if (cso.SectionInformation.IsProtected && !vrpSzyfruj)
                 {
                     cso.SectionInformation.UnprotectSection();
-                    config.Save();
+                    config.Save(ConfigurationSaveMode.Full);
                 }
                 else if (!cso.SectionInformation.IsProtected & vrpSzyfruj)
                 {
                     cso.SectionInformation.ProtectSection("DataProtectionConfigurationProvider");
-                    config.Save();
+                    config.Save(ConfigurationSaveMode.Full);
                 }
             }
             catch (Exception e)

@@ -1,6 +1,5 @@
 namespace elmeTia.Administracja {
     using System.Collections.Generic;
-    using Detektyw.Administracja;
     using System.Data;
     using System.Data.SqlClient;
 

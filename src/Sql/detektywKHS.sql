@@ -1,0 +1,2 @@
+-- Filled by the issue of its module.
+SELECT 1;
