@@ -29,7 +29,7 @@ namespace DevExpress.XtraBars
 
     public enum BarItemLinkAlignment { Default, Left, Right }
 
-    public class ItemClickEventArgs : EventArgs
+    public partial class ItemClickEventArgs : EventArgs
     {
         public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
         public BarItem Item { get; }
@@ -39,7 +39,7 @@ namespace DevExpress.XtraBars
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
     /// <summary>One appearance of an item in a bar or a sub-menu.</summary>
-    public class BarItemLink
+    public partial class BarItemLink
     {
         internal BarItemLink(BarItem item, bool beginGroup, BarItemPaintStyle? paintStyle)
         {
@@ -51,7 +51,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A link as the designer writes it.</summary>
-    public class LinkPersistInfo
+    public partial class LinkPersistInfo
     {
         public LinkPersistInfo(BarItem item) : this(item, false) { }
         public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
@@ -66,7 +66,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>The designer's link list of a bar or sub-menu; adding here adds item links.</summary>
-    public class LinksInfo : IEnumerable<LinkPersistInfo>
+    public partial class LinksInfo : IEnumerable<LinkPersistInfo>
     {
         private readonly List<BarItemLink> links;
         private readonly Action changed;
@@ -97,7 +97,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>The links of a bar or sub-menu.</summary>
-    public class BarItemLinkCollection : IEnumerable<BarItemLink>
+    public partial class BarItemLinkCollection : IEnumerable<BarItemLink>
     {
         private readonly List<BarItemLink> links;
         private readonly Action changed;
@@ -125,7 +125,7 @@ namespace DevExpress.XtraBars
         IEnumerator IEnumerable.GetEnumerator() { return links.GetEnumerator(); }
     }
 
-    public class BarItemAppearances
+    public partial class BarItemAppearances
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
     }
@@ -180,11 +180,11 @@ namespace DevExpress.XtraBars
         public override string ToString() { return caption; }
     }
 
-    public class BarButtonItem : BarItem
+    public partial class BarButtonItem : BarItem
     {
     }
 
-    public class BarStaticItem : BarItem
+    public partial class BarStaticItem : BarItem
     {
         private BarStaticItemSize autoSize = BarStaticItemSize.Content;
         private StringAlignment textAlignment = StringAlignment.Near;
@@ -195,7 +195,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A drop-down menu of links.</summary>
-    public class BarSubItem : BarItem
+    public partial class BarSubItem : BarItem
     {
         private readonly List<BarItemLink> links = new List<BarItemLink>();
 
@@ -213,7 +213,7 @@ namespace DevExpress.XtraBars
         internal IEnumerable<BarItemLink> Links { get { return links; } }
     }
 
-    public class OptionsBar
+    public partial class OptionsBar
     {
         public bool AllowQuickCustomization { get; set; } = true;
         public bool DrawDragBorder { get; set; } = true;
@@ -224,7 +224,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A toolbar, main menu or status bar; docked in its manager's BarDockControl of its side.</summary>
-    public class Bar
+    public partial class Bar
     {
         private readonly List<BarItemLink> links = new List<BarItemLink>();
         private readonly List<Bar> merged = new List<Bar>();
@@ -282,7 +282,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>The bars of a manager; [name] finds one by BarName (null if none).</summary>
-    public class Bars : Collection<Bar>
+    public partial class Bars : Collection<Bar>
     {
         private readonly BarManager manager;
         internal Bars(BarManager manager) { this.manager = manager; }
@@ -300,7 +300,7 @@ namespace DevExpress.XtraBars
         protected override void ClearItems() { foreach (var b in this) b.Manager = null; base.ClearItems(); manager.Render(); }
     }
 
-    public class BarItems : Collection<BarItem>
+    public partial class BarItems : Collection<BarItem>
     {
         private readonly BarManager manager;
         internal BarItems(BarManager manager) { this.manager = manager; }
@@ -310,7 +310,7 @@ namespace DevExpress.XtraBars
         protected override void InsertItem(int index, BarItem item) { item.Manager = manager; base.InsertItem(index, item); }
     }
 
-    public class BarDockControls : Collection<BarDockControl>
+    public partial class BarDockControls : Collection<BarDockControl>
     {
         private readonly BarManager manager;
         internal BarDockControls(BarManager manager) { this.manager = manager; }
@@ -322,7 +322,7 @@ namespace DevExpress.XtraBars
     /// into the BarDockControl of that side (one strip per bar: MainMenu as a MenuStrip, StatusBar as a
     /// StatusStrip, others as ToolStrips). Each strip item's Tag is its BarItem.
     /// </summary>
-    public class BarManager : Component, ISupportInitialize
+    public partial class BarManager : Component, ISupportInitialize
     {
         private static readonly List<WeakReference<BarManager>> live = new List<WeakReference<BarManager>>();
         private Control form;
@@ -537,7 +537,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A docked area that shows the strips of the bars docked on its side.</summary>
-    public class BarDockControl : Control
+    public partial class BarDockControl : Control
     {
         private readonly List<ToolStrip> strips = new List<ToolStrip>();
 

@@ -20,7 +20,7 @@ using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraGrid
 {
-    public class ViewCollection : Collection<BaseView>
+    public partial class ViewCollection : Collection<BaseView>
     {
         public void AddRange(BaseView[] views) { foreach (var v in views) if (!Contains(v)) Add(v); }
     }
@@ -30,7 +30,7 @@ namespace DevExpress.XtraGrid
     /// through the columns of <see cref="MainView"/>. Mouse and key events of the table are raised
     /// by this control too, in the same coordinates.
     /// </summary>
-    public class GridControl : UserControl, ISupportInitialize
+    public partial class GridControl : UserControl, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
 
@@ -173,7 +173,7 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public class OptionsColumn
+    public partial class OptionsColumn
     {
         private bool readOnly, allowEdit = true;
         internal event EventHandler Changed;
@@ -182,7 +182,7 @@ namespace DevExpress.XtraGrid.Columns
     }
 
     /// <summary>One column of a view: the field shown, its caption, visibility, order, width and format.</summary>
-    public class GridColumn
+    public partial class GridColumn
     {
         private string caption, fieldName = "", name = "";
         private int visibleIndex = -1, width = 75;
@@ -256,7 +256,7 @@ namespace DevExpress.XtraGrid.Columns
         public override string ToString() { return Caption; }
     }
 
-    public class GridColumnCollection : Collection<GridColumn>
+    public partial class GridColumnCollection : Collection<GridColumn>
     {
         private readonly ColumnView view;
         internal GridColumnCollection(ColumnView view) { this.view = view; }
@@ -291,7 +291,7 @@ namespace DevExpress.XtraGrid.Columns
 namespace DevExpress.XtraGrid.Views.Base
 {
     /// <summary>A view of a GridControl.</summary>
-    public class BaseView : Component, ISupportInitialize
+    public partial class BaseView : Component, ISupportInitialize
     {
         private GridControl grid;
 
@@ -314,7 +314,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void EndInit() { }
     }
 
-    public class FocusedRowChangedEventArgs : EventArgs
+    public partial class FocusedRowChangedEventArgs : EventArgs
     {
         public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
         {
@@ -328,7 +328,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
     /// <summary>A view made of columns; it drives the DataGridView of its GridControl.</summary>
-    public class ColumnView : BaseView
+    public partial class ColumnView : BaseView
     {
         private readonly Dictionary<GridColumn, DataGridViewColumn> shown = new Dictionary<GridColumn, DataGridViewColumn>();
         private bool binding;
@@ -648,7 +648,7 @@ namespace DevExpress.XtraGrid.Views.Base
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     /// <summary>What lies under a point of the grid.</summary>
-    public class GridHitInfo
+    public partial class GridHitInfo
     {
         internal GridHitInfo(int rowHandle, GridColumn column, bool inRow, bool inRowCell)
         {
@@ -665,7 +665,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
-    public class GridOptionsCustomization
+    public partial class GridOptionsCustomization
     {
         private readonly GridView view;
         private bool allowColumnMoving = true;
@@ -678,25 +678,25 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowFilter { get; set; } = true;
     }
 
-    public class GridOptionsMenu
+    public partial class GridOptionsMenu
     {
         public bool EnableColumnMenu { get; set; } = true;
         public bool EnableFooterMenu { get; set; } = true;
         public bool EnableGroupPanelMenu { get; set; } = true;
     }
 
-    public class GridOptionsSelection
+    public partial class GridOptionsSelection
     {
         public bool EnableAppearanceFocusedCell { get; set; } = true;
     }
 
-    public class GridOptionsView
+    public partial class GridOptionsView
     {
         public bool ShowGroupPanel { get; set; } = true;
     }
 
     /// <summary>The grid's table view.</summary>
-    public class GridView : ColumnView
+    public partial class GridView : ColumnView
     {
         public GridView()
         {

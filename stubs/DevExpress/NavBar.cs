@@ -17,7 +17,7 @@ namespace DevExpress.XtraNavBar
 
     public enum NavBarGroupStyle { Default, LargeIconsText, SmallIconsText, LargeIconsList, SmallIconsList, ControlContainer }
 
-    public class NavBarLinkEventArgs : EventArgs
+    public partial class NavBarLinkEventArgs : EventArgs
     {
         public NavBarLinkEventArgs(NavBarItemLink link) { Link = link; }
         public NavBarItemLink Link { get; }
@@ -26,14 +26,14 @@ namespace DevExpress.XtraNavBar
     public delegate void NavBarLinkEventHandler(object sender, NavBarLinkEventArgs e);
 
     /// <summary>A link of an item inside a group.</summary>
-    public class NavBarItemLink
+    public partial class NavBarItemLink
     {
         public NavBarItemLink(NavBarItem item) { Item = item; }
         public NavBarItem Item { get; }
         public NavBarGroup Group { get; internal set; }
     }
 
-    public class NavBarItemLinkCollection : Collection<NavBarItemLink>
+    public partial class NavBarItemLinkCollection : Collection<NavBarItemLink>
     {
         private readonly NavBarGroup group;
         internal NavBarItemLinkCollection(NavBarGroup group) { this.group = group; }
@@ -44,7 +44,7 @@ namespace DevExpress.XtraNavBar
     }
 
     /// <summary>A group: a header and its item links.</summary>
-    public class NavBarGroup : Component
+    public partial class NavBarGroup : Component
     {
         private string caption = "";
         private bool visible = true, expanded;
@@ -66,7 +66,7 @@ namespace DevExpress.XtraNavBar
     }
 
     /// <summary>An item; clicking one of its links raises LinkClicked.</summary>
-    public class NavBarItem : Component
+    public partial class NavBarItem : Component
     {
         private string caption = "";
         private bool visible = true;
@@ -95,7 +95,7 @@ namespace DevExpress.XtraNavBar
         }
     }
 
-    public class NavBarGroupCollection : Collection<NavBarGroup>
+    public partial class NavBarGroupCollection : Collection<NavBarGroup>
     {
         private readonly NavBarControl nav;
         internal NavBarGroupCollection(NavBarControl nav) { this.nav = nav; }
@@ -105,7 +105,7 @@ namespace DevExpress.XtraNavBar
         protected override void ClearItems() { base.ClearItems(); nav.Rebuild(); }
     }
 
-    public class NavBarItemCollection : Collection<NavBarItem>
+    public partial class NavBarItemCollection : Collection<NavBarItem>
     {
         private readonly NavBarControl nav;
         internal NavBarItemCollection(NavBarControl nav) { this.nav = nav; }
@@ -113,12 +113,12 @@ namespace DevExpress.XtraNavBar
         protected override void InsertItem(int index, NavBarItem item) { item.NavBar = nav; base.InsertItem(index, item); nav.Rebuild(); }
     }
 
-    public class NavBarAppearances
+    public partial class NavBarAppearances
     {
         public AppearanceObject GroupBackground { get; } = new AppearanceObject();
     }
 
-    public class OptionsNavPane
+    public partial class OptionsNavPane
     {
         public int ExpandedWidth { get; set; }
         public bool ShowOverflowPanel { get; set; } = true;
@@ -129,7 +129,7 @@ namespace DevExpress.XtraNavBar
     /// A scrolling panel: for each visible group a bold header label, then a link button per visible item
     /// (Tag = the NavBarItem). A click raises the item's LinkClicked.
     /// </summary>
-    public class NavBarControl : Panel, ISupportInitialize
+    public partial class NavBarControl : Panel, ISupportInitialize
     {
         private int initCount;
         private readonly FlowLayoutPanel list;
@@ -226,11 +226,11 @@ namespace DevExpress.XtraNavBar
 
 namespace DevExpress.XtraNavBar.ViewInfo
 {
-    public class BaseViewInfoRegistrator
+    public partial class BaseViewInfoRegistrator
     {
     }
 
-    public class SkinNavigationPaneViewInfoRegistrator : BaseViewInfoRegistrator
+    public partial class SkinNavigationPaneViewInfoRegistrator : BaseViewInfoRegistrator
     {
     }
 }

@@ -15,13 +15,13 @@ using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {
-    public class XRControlStyle
+    public partial class XRControlStyle
     {
         public bool UseFont { get; set; } = true;
     }
 
     /// <summary>A binding of a control property to a data field ("Table.Column" or "Column").</summary>
-    public class XRBinding
+    public partial class XRBinding
     {
         public XRBinding(string propertyName, object dataSource, string dataMember)
         {
@@ -32,7 +32,7 @@ namespace DevExpress.XtraReports.UI
         public string DataMember { get; }
     }
 
-    public class XRBindingCollection : Collection<XRBinding>
+    public partial class XRBindingCollection : Collection<XRBinding>
     {
         public XRBinding Add(string propertyName, object dataSource, string dataMember)
         {
@@ -43,7 +43,7 @@ namespace DevExpress.XtraReports.UI
     }
 
     /// <summary>A report element with text at a place in its band.</summary>
-    public class XRControl : Component
+    public partial class XRControl : Component
     {
         public string Name { get; set; }
         public virtual string Text { get; set; } = "";
@@ -55,11 +55,11 @@ namespace DevExpress.XtraReports.UI
         public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
     }
 
-    public class XRLabel : XRControl
+    public partial class XRLabel : XRControl
     {
     }
 
-    public class XRControlCollection : Collection<XRControl>
+    public partial class XRControlCollection : Collection<XRControl>
     {
         public void AddRange(XRControl[] controls) { foreach (var c in controls) Add(c); }
     }
@@ -80,13 +80,13 @@ namespace DevExpress.XtraReports.UI
         internal abstract int PrintOrder { get; }
     }
 
-    public class ReportHeaderBand : Band { internal override int PrintOrder { get { return 0; } } }
-    public class PageHeaderBand : Band { internal override int PrintOrder { get { return 1; } } }
-    public class GroupHeaderBand : Band { internal override int PrintOrder { get { return 2; } } }
-    public class DetailBand : Band { internal override int PrintOrder { get { return 3; } } }
-    public class ReportFooterBand : Band { internal override int PrintOrder { get { return 4; } } }
+    public partial class ReportHeaderBand : Band { internal override int PrintOrder { get { return 0; } } }
+    public partial class PageHeaderBand : Band { internal override int PrintOrder { get { return 1; } } }
+    public partial class GroupHeaderBand : Band { internal override int PrintOrder { get { return 2; } } }
+    public partial class DetailBand : Band { internal override int PrintOrder { get { return 3; } } }
+    public partial class ReportFooterBand : Band { internal override int PrintOrder { get { return 4; } } }
 
-    public class BandCollection : Collection<Band>
+    public partial class BandCollection : Collection<Band>
     {
         public void AddRange(Band[] bands) { foreach (var b in bands) Add(b); }
     }
@@ -95,7 +95,7 @@ namespace DevExpress.XtraReports.UI
     /// A report: bands of labels, optionally over a DataSource (DataTable, or DataSet with DataMember).
     /// ShowPreviewDialog prints it into a <see cref="ReportPreviewForm"/>.
     /// </summary>
-    public class XtraReport : Component, ISupportInitialize
+    public partial class XtraReport : Component, ISupportInitialize
     {
         public BandCollection Bands { get; } = new BandCollection();
         public string Version { get; set; }
@@ -175,7 +175,7 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    internal class PrintedLabel
+    internal partial class PrintedLabel
     {
         internal PrintedLabel(string text, Point location, Size size, Font font) { Text = text; Location = location; Size = size; Font = font; }
         internal string Text { get; }
@@ -184,7 +184,7 @@ namespace DevExpress.XtraReports.UI
         internal Font Font { get; }
     }
 
-    internal class PrintedBand
+    internal partial class PrintedBand
     {
         internal PrintedBand(Band band, List<PrintedLabel> labels) { Band = band; Labels = labels; }
         internal Band Band { get; }
@@ -196,7 +196,7 @@ namespace DevExpress.XtraReports.UI
     /// at their places, one under another. Tests read <see cref="Texts"/> (every label text, in print order)
     /// or <see cref="Bands"/> (the label texts of each printed band), then Close() it.
     /// </summary>
-    public class ReportPreviewForm : Form
+    public partial class ReportPreviewForm : Form
     {
         internal ReportPreviewForm(XtraReport report, List<PrintedBand> printed)
         {

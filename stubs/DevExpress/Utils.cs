@@ -18,7 +18,7 @@ namespace DevExpress.Utils
     public enum VertAlignment { Default, Top, Center, Bottom }
 
     /// <summary>A display or edit format: a .NET format string and the kind of value it formats.</summary>
-    public class FormatInfo
+    public partial class FormatInfo
     {
         private string formatString = "";
         private FormatType formatType = FormatType.None;
@@ -64,7 +64,7 @@ namespace DevExpress.Utils
         }
     }
 
-    public class AppearanceOptions
+    public partial class AppearanceOptions
     {
         private bool useBackColor, useForeColor, useFont, useTextOptions;
         internal event EventHandler Changed;
@@ -74,7 +74,7 @@ namespace DevExpress.Utils
         public bool UseTextOptions { get { return useTextOptions; } set { useTextOptions = value; Changed?.Invoke(this, EventArgs.Empty); } }
     }
 
-    public class TextOptions
+    public partial class TextOptions
     {
         private HorzAlignment h;
         private VertAlignment v;
@@ -96,7 +96,7 @@ namespace DevExpress.Utils
     }
 
     /// <summary>Colours, font and text options that an owner applies to its control when the matching Options flag is on.</summary>
-    public class AppearanceObject
+    public partial class AppearanceObject
     {
         private Color backColor = Color.Empty, foreColor = Color.Empty, borderColor = Color.Empty;
         private Font font;
@@ -142,7 +142,7 @@ namespace DevExpress.Utils
     /// </summary>
     [Serializable]
     [TypeConverter(typeof(ImageCollectionStreamerConverter))]
-    public class ImageCollectionStreamer
+    public partial class ImageCollectionStreamer
     {
         private int count;
         private int width;
@@ -178,7 +178,7 @@ namespace DevExpress.Utils
     }
 
     /// <summary>Reads and writes an <see cref="ImageCollectionStreamer"/> as "count" or "count;width;height".</summary>
-    public class ImageCollectionStreamerConverter : TypeConverter
+    public partial class ImageCollectionStreamerConverter : TypeConverter
     {
         public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
         {
@@ -204,7 +204,7 @@ namespace DevExpress.Utils
     }
 
     /// <summary>The images of an <see cref="ImageCollection"/>, with their key names.</summary>
-    public class ImageCollectionImages : IEnumerable<Image>
+    public partial class ImageCollectionImages : IEnumerable<Image>
     {
         private readonly ImageCollection owner;
         private readonly List<Image> images = new List<Image>();
@@ -246,7 +246,7 @@ namespace DevExpress.Utils
     }
 
     /// <summary>A list of images of one size; here filled with blank placeholders.</summary>
-    public class ImageCollection : Component, ISupportInitialize
+    public partial class ImageCollection : Component, ISupportInitialize
     {
         private Size imageSize = new Size(16, 16);
         private ImageCollectionStreamer stream;
@@ -291,13 +291,13 @@ namespace DevExpress.Utils
 
 namespace DevExpress.LookAndFeel
 {
-    public class UserLookAndFeel
+    public partial class UserLookAndFeel
     {
         public string SkinName { get; set; } = "";
     }
 
     /// <summary>The application-wide skin; it changes nothing here.</summary>
-    public class DefaultLookAndFeel : Component
+    public partial class DefaultLookAndFeel : Component
     {
         public DefaultLookAndFeel() { }
         public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
@@ -377,7 +377,7 @@ namespace DevExpress.XtraPrinting
     }
 
     /// <summary>Options of a text export: the cell separator.</summary>
-    public class TextExportOptions
+    public partial class TextExportOptions
     {
         public TextExportOptions() : this("\t") { }
         public TextExportOptions(string separator) { Separator = separator ?? "\t"; }
@@ -388,7 +388,7 @@ namespace DevExpress.XtraPrinting
     /// The grid's print preview: a plain window (title "Podgląd wydruku") listing the grid's shown
     /// columns and rows as display text, read-only. Tests read <see cref="Captions"/> and <see cref="Rows"/>.
     /// </summary>
-    public class PrintPreviewForm : Form
+    public partial class PrintPreviewForm : Form
     {
         private readonly DataGridView view;
 
