@@ -30,5 +30,20 @@ namespace Detektyw.Properties
         {
             get { return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("vista_projectmanagment_contract_24"))); }
         }
+
+        internal static global::System.Drawing.Bitmap vista_general_zoom_24
+        {
+            get { return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("vista_general_zoom_24"))); }
+        }
+
+        internal static global::System.Drawing.Bitmap vista_general_delete_24
+        {
+            get { return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("vista_general_delete_24"))); }
+        }
+
+        internal static global::System.Drawing.Bitmap vista_general_add_24
+        {
+            get { return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("vista_general_add_24"))); }
+        }
     }
 }

@@ -3,22 +3,11 @@ namespace Detektyw.Dokumenty
     #region
 
     using System;
-    using DevExpress.Skins;
-    using DevExpress.UserSkins;
     using DevExpress.Utils;
-    using DevExpress.Utils.Controls;
-    using DevExpress.Utils.Drawing;
-    using DevExpress.Utils.Menu;
-    using DevExpress.Utils.ViewInfo;
     using DevExpress.XtraBars;
-    using DevExpress.XtraBars.Ribbon;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.Drawing;
-    using DevExpress.XtraEditors.ViewInfo;
     using DevExpress.XtraTab;
-    using DevExpress.XtraTab.ButtonPanel;
-    using DevExpress.XtraTab.ViewInfo;
 
     #endregion
 

@@ -266,14 +266,14 @@ namespace Detektyw.Dokumenty
             // coldz_dok_StatusKsieg
             // 
             this.coldz_dok_StatusKsieg.Caption = "Status księg. poprz.";
-            this.coldz_dok_StatusKsieg.FieldName = "dz_dok_StatusKsieg";
+            this.coldz_dok_StatusKsieg.FieldName = "StatusKsieg";
             this.coldz_dok_StatusKsieg.Name = "coldz_dok_StatusKsieg";
             this.coldz_dok_StatusKsieg.Width = 125;
             // 
             // coldz_dok_StatusKsiegNowy
             // 
             this.coldz_dok_StatusKsiegNowy.Caption = "Status księg. nowy";
-            this.coldz_dok_StatusKsiegNowy.FieldName = "dz_dok_StatusKsiegNowy";
+            this.coldz_dok_StatusKsiegNowy.FieldName = "StatusKsiegNowy";
             this.coldz_dok_StatusKsiegNowy.Name = "coldz_dok_StatusKsiegNowy";
             this.coldz_dok_StatusKsiegNowy.Width = 125;
             // 
@@ -496,7 +496,7 @@ namespace Detektyw.Dokumenty
             // coldz_dok_KartaPoprzedni
             // 
             this.coldz_dok_KartaPoprzedni.Caption = "Karta poprzedni typ";
-            this.coldz_dok_KartaPoprzedni.FieldName = "dz_dok_KartaPoprzedni";
+            this.coldz_dok_KartaPoprzedni.FieldName = "KartaPoprzedni";
             this.coldz_dok_KartaPoprzedni.Name = "coldz_dok_KartaPoprzedni";
             this.coldz_dok_KartaPoprzedni.Visible = true;
             this.coldz_dok_KartaPoprzedni.VisibleIndex = 30;
@@ -504,7 +504,7 @@ namespace Detektyw.Dokumenty
             // coldz_dok_KartaNowa
             // 
             this.coldz_dok_KartaNowa.Caption = "Karta nowy typ";
-            this.coldz_dok_KartaNowa.FieldName = "dz_dok_KartaNowa";
+            this.coldz_dok_KartaNowa.FieldName = "KartaNowa";
             this.coldz_dok_KartaNowa.Name = "coldz_dok_KartaNowa";
             this.coldz_dok_KartaNowa.Visible = true;
             this.coldz_dok_KartaNowa.VisibleIndex = 31;
@@ -532,7 +532,7 @@ namespace Detektyw.Dokumenty
             // coldz_dok_KredytPoprzedni
             // 
             this.coldz_dok_KredytPoprzedni.Caption = "Kredyt poprzedni typ";
-            this.coldz_dok_KredytPoprzedni.FieldName = "dz_dok_KredytPoprzedni";
+            this.coldz_dok_KredytPoprzedni.FieldName = "KredytPoprzedni";
             this.coldz_dok_KredytPoprzedni.Name = "coldz_dok_KredytPoprzedni";
             this.coldz_dok_KredytPoprzedni.Visible = true;
             this.coldz_dok_KredytPoprzedni.VisibleIndex = 32;
@@ -540,7 +540,7 @@ namespace Detektyw.Dokumenty
             // coldz_dok_KredytNowy
             // 
             this.coldz_dok_KredytNowy.Caption = "Kredyt nowy typ";
-            this.coldz_dok_KredytNowy.FieldName = "dz_dok_KredytNowy";
+            this.coldz_dok_KredytNowy.FieldName = "KredytNowy";
             this.coldz_dok_KredytNowy.Name = "coldz_dok_KredytNowy";
             this.coldz_dok_KredytNowy.Visible = true;
             this.coldz_dok_KredytNowy.VisibleIndex = 33;

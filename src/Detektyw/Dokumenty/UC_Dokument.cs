@@ -3,17 +3,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using elmeTia;
-using elmeTia.Dane;
 using elmeTia.Warianty;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Detektyw.Raport;
 using System.Drawing.Printing;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraGrid.Views.Layout;
-using static Detektyw.ClProgram;
 using DevExpress.XtraEditors.Repository;
 
 namespace Detektyw.Dokumenty
@@ -217,7 +212,7 @@ namespace Detektyw.Dokumenty
                 {
                     // The filter stays off, but Odswiez below still reloads with the default end
                     // date.
-                    Cl_Wspolna.Blad("Data początkowa nie możę być większa od końcowej");
+                    Cl_Wspolna.Blad("Data początkowa nie może być większa od końcowej");
                 }
                 else
                 {
@@ -607,8 +602,8 @@ namespace Detektyw.Dokumenty
                     }
                     else if (e.Column.Name == coldz_dok_StatusKsiegNowy.Name)
                     {
-                        string vrmStareDane = "";
-                        string vrmNoweDane = "";
+                        string vrmStareDane = row.IsStatusKsiegNull() ? "" : row.StatusKsieg;
+                        string vrmNoweDane = row.IsStatusKsiegNowyNull() ? "" : row.StatusKsiegNowy;
                         if (vrmStareDane != vrmNoweDane)
                         {
                             vrmKolorUstawiony = true;
@@ -861,8 +856,8 @@ namespace Detektyw.Dokumenty
                     }
                     else if (e.Column.Name == coldz_dok_KartaNowa.Name)
                     {
-                        string vrmStareDane = "";
-                        string vrmNoweDane = "";
+                        string vrmStareDane = row.IsKartaPoprzedniNull() ? "" : row.KartaPoprzedni;
+                        string vrmNoweDane = row.IsKartaNowaNull() ? "" : row.KartaNowa;
                         if (vrmStareDane != vrmNoweDane)
                         {
                             vrmKolorUstawiony = true;
@@ -870,8 +865,8 @@ namespace Detektyw.Dokumenty
                     }
                     else if (e.Column.Name == coldz_dok_KredytNowy.Name)
                     {
-                        string vrmStareDane = "";
-                        string vrmNoweDane = "";
+                        string vrmStareDane = row.IsKredytPoprzedniNull() ? "" : row.KredytPoprzedni;
+                        string vrmNoweDane = row.IsKredytNowyNull() ? "" : row.KredytNowy;
                         if (vrmStareDane != vrmNoweDane)
                         {
                             vrmKolorUstawiony = true;

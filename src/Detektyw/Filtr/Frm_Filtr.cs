@@ -4,18 +4,13 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Data;
-using DevExpress.Skins;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Band;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using elmeTia;
@@ -288,7 +283,7 @@ namespace Detektyw.Filtr
             // 
             // zzsdetDokumentSlownikPobierzBindingSource
             // 
-            this.zzsdetDokumentSlownikPobierzBindingSource.DataMember = "zzs_det_DokumentTypPobierz";
+            this.zzsdetDokumentSlownikPobierzBindingSource.DataMember = "zzs_det_DokumentSlownikPobierz";
             this.zzsdetDokumentSlownikPobierzBindingSource.DataSource = this.dS_Detektyw;
             // 
             // dS_Detektyw
