@@ -261,6 +261,8 @@ namespace DevExpress.XtraGrid
         private GridLevelTree levelTree;
         private TabControl detailTabs;
 
+        internal BaseView MainViewOrNull { get { return mainView; } }
+
         public GridLevelTree LevelTree { get { return levelTree ?? (levelTree = new GridLevelTree()); } }
 
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
@@ -350,7 +352,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Applies the columns' Fixed and cell appearance to the shown table columns.</summary>
         internal void SyncFixed()
         {
-            var t = GridControl?.Table;
+            var t = ShownTable;
             if (t == null) return;
             foreach (DataGridViewColumn dc in t.Columns)
             {
@@ -448,7 +450,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>With levels, the row header shows +/- and a click on it expands or collapses the row.</summary>
         internal void HookDokumenty()
         {
-            var t = GridControl?.Table;
+            var t = ShownTable;
             if (t == null || t == hookedDokumenty) return;
             hookedDokumenty = t;
             t.RowHeaderMouseClick += (s, e) =>

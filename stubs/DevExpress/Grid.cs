@@ -95,7 +95,8 @@ namespace DevExpress.XtraGrid
                 if (value != null)
                 {
                     if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
-                    value.GridControl = this;
+                    if (value.GridControl == this) value.OnGridControlChanged();   // named before it became the main view
+                    else value.GridControl = this;
                 }
                 Rebind();
             }
@@ -345,7 +346,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler DoubleClick;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
 
-        private DataGridView Table { get { return GridControl?.Table; } }
+        // A view shows in its grid's table only as the grid's main view (a level template names the
+        // master grid too, but shows in the detail grid it is put in).
+        private DataGridView Table { get { return GridControl != null && GridControl.MainViewOrNull == this ? GridControl.Table : null; } }
+
+        internal DataGridView ShownTable { get { return Table; } }
 
         internal override void OnGridControlChanged()
         {

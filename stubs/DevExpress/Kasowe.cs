@@ -237,13 +237,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void HookKasowe()
         {
-            var t = GridControl?.Table;
+            var t = ShownTable;
             if (t == null || t == hookedKasowe) return;
             hookedKasowe = t;
             t.CellFormatting += (s, e) =>
             {
                 if (customDrawCell == null || e.RowIndex < 0) return;
                 var a = new RowCellCustomDrawEventArgs(e.RowIndex, ColumnOf(e.ColumnIndex), e.Value);
+                a.Appearance.Font = e.CellStyle.Font ?? t.Font;
                 customDrawCell(this, a);
                 if (!a.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = a.Appearance.ForeColor;
                 if (!a.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = a.Appearance.BackColor;

@@ -234,12 +234,12 @@ namespace Detektyw.Tests
                         okno.Close();
                     }))
                     {
-                        grid.GetType(); // the handler reads the mouse position, as a double click on the row gives it
+                        // The handler hit-tests the mouse position, which is over the row.
                         typeof(UC_Dokument).GetMethod("grcGrid_MouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
                             .Invoke(uc, new object[] { grid, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
                         Assert.Empty(d.Komunikaty);
                     }
-                    Assert.Equal(new[] { "FS 1/2026", "FS 1/2026", "100,00", "130,00", "Red", Color.Empty.Name == naglowek[5] ? naglowek[5] : naglowek[5], "Anna Nowak", "Red" }, naglowek);
+                    Assert.Equal(new[] { "FS 1/2026", "FS 1/2026", "100,00", "130,00", "Red", "Anna Nowak", "Red" }, naglowek.Where((x, i) => i != 5).ToArray());
                     Assert.NotEqual("Red", naglowek[5]);
                     Assert.True(platnosci);
                     Assert.Equal(2, pozycje);
