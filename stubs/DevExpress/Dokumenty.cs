@@ -495,13 +495,19 @@ namespace DevExpress.XtraEditors
 
     public partial class GroupControl
     {
+        private bool showCaption = true;
         private string caption;
 
-        /// <summary>Without a caption the group shows no title.</summary>
+        /// <summary>Without a caption the group shows no title (its Text is kept for when it is shown again).</summary>
         public bool ShowCaption
         {
-            get { return caption == null; }
-            set { if (!value && caption == null) { caption = Text; Text = ""; } else if (value && caption != null) { Text = caption; caption = null; } }
+            get { return showCaption; }
+            set { showCaption = value; base.Text = value ? caption : ""; }
+        }
+
+        public override string Text
+        {
+            set { caption = value; base.Text = showCaption ? value : ""; }
         }
     }
 
