@@ -16,7 +16,13 @@ namespace Detektyw.Properties
         [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1;Initial Catalog=master;Persist Security Info=True;User ID=sa")]
         public string elmeTiaConnectionString
         {
-            get { return ((string)(this["elmeTiaConnectionString"])); }
+            // Mono's settings provider does not read connection-string settings from
+            // <connectionStrings>, where Frm_Start2 writes this one, so it is read from there.
+            get
+            {
+                global::System.Configuration.ConnectionStringSettings vrlCiag = global::System.Configuration.ConfigurationManager.ConnectionStrings["Detektyw.Properties.Settings.elmeTiaConnectionString"];
+                return vrlCiag != null ? vrlCiag.ConnectionString : ((string)(this["elmeTiaConnectionString"]));
+            }
         }
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]

@@ -36,7 +36,11 @@ namespace Detektyw.Tests
             mono_runtime_set_main_args(1, new[] { exe });
             // OpenExeConfiguration wants the exe to exist; the program builds as a library for now.
             if (!File.Exists(exe)) File.Copy(Path.Combine(Katalog, "valvaNo - Detektyw.dll"), exe);
-            AppDomain.CurrentDomain.SetData("APP_CONFIG_FILE", PlikConfig);
+            // The test process's own config file (read by ConfigurationManager and the settings)
+            // becomes a link to the program's, as the program reads one file for both.
+            string wlasny = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            File.Delete(wlasny);
+            Process.Start("ln", "-s \"" + PlikConfig + "\" \"" + wlasny + "\"").WaitForExit();
         }
 
         public static string CiagPolaczenia(string baza) =>
