@@ -65,10 +65,20 @@ namespace Detektyw.Tests
             if (!start)
                 tekst = tekst.Replace("<value>True</value>", "<value>False</value>");
             File.WriteAllText(PlikConfig, tekst);
-            System.Configuration.ConfigurationManager.RefreshSection("connectionStrings");
-            System.Configuration.ConfigurationManager.RefreshSection("applicationSettings/Detektyw.Properties.Settings");
-            Properties.Settings.Default.Reload();
+            OdswiezKonfiguracje();
             Cl_Wspolna.vrsCiagPolaczenia = ciag ?? "";
+        }
+
+        /// <summary>
+        /// The program reads its config once per start; a test rewrites it, so Mono's cached copy is
+        /// dropped (its RefreshSection keeps the old one).
+        /// </summary>
+        public static void OdswiezKonfiguracje()
+        {
+            const System.Reflection.BindingFlags prywatne = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance;
+            object system = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", prywatne).GetValue(null);
+            system.GetType().GetField("cfg", prywatne).SetValue(system, null);
+            Properties.Settings.Default.Reload();
         }
 
         /// <summary>Loads the demo company afresh; with scripts, installs the program's scripts as Frm_Start2 does.</summary>
