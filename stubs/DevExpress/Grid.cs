@@ -345,7 +345,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler DoubleClick;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
 
-        private DataGridView Table { get { return GridControl?.Table; } }
+        private DataGridView Table { get { return OwnTable ?? GridControl?.Table; } }
 
         internal override void OnGridControlChanged()
         {

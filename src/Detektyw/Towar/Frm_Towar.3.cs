@@ -464,14 +464,5 @@ namespace Detektyw.Towar
 		{
 			e.Handled = true;
 		}
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && components != null)
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
 	}
 }

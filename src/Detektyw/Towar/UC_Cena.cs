@@ -339,24 +339,24 @@ namespace Detektyw.Towar
                     if (e.Column.Name == coltpc_cenabruttoNowy.Name)
                     {
                         // A new value is marked only when it is not null and differs from the old
-                        // one, so a level whose price did not change stays plain.
-                        if (!vlRow.Istpc_cenabruttoNowyNull() && vlRow.tpc_cenabrutto != vlRow.tpc_cenabruttoNowy) vlZmiena = true;
+                        // one or the old one is null, so a level whose price did not change stays plain.
+                        if (!vlRow.Istpc_cenabruttoNowyNull() && (vlRow.Istpc_cenabruttoNull() || vlRow.tpc_cenabrutto != vlRow.tpc_cenabruttoNowy)) vlZmiena = true;
                     }
                     else if (e.Column.Name == coltpc_cenanettoNowy.Name)
                     {
-                        if (!vlRow.Istpc_cenanettoNowyNull() && vlRow.tpc_cenanetto != vlRow.tpc_cenanettoNowy) vlZmiena = true;
+                        if (!vlRow.Istpc_cenanettoNowyNull() && (vlRow.Istpc_cenanettoNull() || vlRow.tpc_cenanetto != vlRow.tpc_cenanettoNowy)) vlZmiena = true;
                     }
                     else if (e.Column.Name == coltpc_marzaNowy.Name)
                     {
-                        if (!vlRow.Istpc_marzaNowyNull() && vlRow.tpc_marzaNowy != vlRow.tpc_marza) vlZmiena = true;
+                        if (!vlRow.Istpc_marzaNowyNull() && (vlRow.Istpc_marzaNull() || vlRow.tpc_marzaNowy != vlRow.tpc_marza)) vlZmiena = true;
                     }
                     else if (e.Column.Name == coltpc_narzutNowy.Name)
                     {
-                        if (!vlRow.Istpc_narzutNowyNull() && vlRow.tpc_narzut != vlRow.tpc_narzutNowy) vlZmiena = true;
+                        if (!vlRow.Istpc_narzutNowyNull() && (vlRow.Istpc_narzutNull() || vlRow.tpc_narzut != vlRow.tpc_narzutNowy)) vlZmiena = true;
                     }
                     else if (e.Column.Name == coltpc_zyskNowy.Name)
                     {
-                        if (!vlRow.Istpc_zyskNowyNull() && vlRow.tpc_zysk != vlRow.tpc_zyskNowy) vlZmiena = true;
+                        if (!vlRow.Istpc_zyskNowyNull() && (vlRow.Istpc_zyskNull() || vlRow.tpc_zysk != vlRow.tpc_zyskNowy)) vlZmiena = true;
                     }
                 }
 
