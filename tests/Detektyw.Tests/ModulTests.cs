@@ -107,6 +107,30 @@ namespace Detektyw.Tests
         }
 
         [Fact]
+        public void OknoLadowania_PokazaneModalnieNaCzasWczytaniaIPonownieNaOdswiezenie()
+        {
+            Srodowisko.Ui(() =>
+            {
+                Srodowisko.ZaladujFirme();
+                Srodowisko.Konfiguracja(false, Srodowisko.CiagFirmy);
+                Detektyw.Towar.UC_Cena ekran = new Detektyw.Towar.UC_Cena(0, 0) { Dock = DockStyle.Fill };
+                Frm_Ladowanie ladowanie = (Frm_Ladowanie)typeof(UC_Obiekt).GetField("vrcOkno", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ekran);
+                int pokazane = 0;
+                ladowanie.Shown += (s, e) => { Assert.True(ladowanie.Modal); pokazane++; };
+                using (Form okno = new Form())
+                {
+                    okno.Controls.Add(ekran);
+                    okno.Show();     // the screen's Load starts its worker and shows the window until it is done
+                    Assert.Equal(1, pokazane);
+                    Assert.False(ladowanie.Visible);
+                    ekran.Odswiez();
+                    Assert.Equal(2, pokazane);
+                    Assert.False(ladowanie.Visible);
+                }
+            });
+        }
+
+        [Fact]
         public void Eksport_ZapisujeWidoczneKolumnyIWierszeAlboOtwieraPodglad()
         {
             Srodowisko.Ui(() =>
