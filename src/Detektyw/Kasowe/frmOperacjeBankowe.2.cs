@@ -634,6 +634,13 @@ namespace Detektyw.Kasowe
                             break;
                     }
                 }
+                // The new side goes to the tab of the new transfer type (the previous-side routing
+                // above cleared the flag of an unchanged US or ZUS type).
+                if (!rowPocz.Isdfz_nzf_TypPrzelewuNowyNull())
+                {
+                    vrcNowyUS = rowPocz.dfz_nzf_TypPrzelewuNowy == "P";
+                    vrcNowyZUS = rowPocz.dfz_nzf_TypPrzelewuNowy == "Z";
+                }
                 lblTypIdentUSN.Text = string.Empty;
                 lblTypIdentZUSN.Text = string.Empty;
                 if (!rowPocz.Isdfz_nzf_ZUSPodTypIdentyfikatoraNowyNull())

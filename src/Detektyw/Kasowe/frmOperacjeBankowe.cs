@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Detektyw.Finanse;
 
 namespace Detektyw.Kasowe
 {
@@ -268,6 +269,195 @@ namespace Detektyw.Kasowe
             // the labels are in when formatting runs.
             Wypelnij();
             FormatujKontrolki();
+        }
+
+        /// <summary>
+        /// Marks the new-side label of each pair whose trimmed text differs from the previous side,
+        /// as Frm_Kasowy does; only for a change (dfz_typ 2).
+        /// </summary>
+        private void FormatujKontrolki()
+        {
+            if (vrcDfzTyp == 2)
+            {
+                if (lblDataN.Text.Trim() != lblDataP.Text.Trim()) KolorujKontrolke(lblDataN);
+                if (lblKategoriaN.Text.Trim() != lblKategoriaP.Text.Trim()) KolorujKontrolke(lblKategoriaN);
+                if (lblOdDlaTypN.Text.Trim() != lblOdDlaTypP.Text.Trim()) KolorujKontrolke(lblOdDlaTypN);
+                if (lblOdDlaNazwaN.Text.Trim() != lblOdDlaNazwaP.Text.Trim()) KolorujKontrolke(lblOdDlaNazwaN);
+                if (lblWalutaN.Text.Trim() != lblWalutaP.Text.Trim()) KolorujKontrolke(lblWalutaN);
+                if (lblKwotaN.Text.Trim() != lblKwotaP.Text.Trim()) KolorujKontrolke(lblKwotaN);
+                if (lblWystawilN.Text.Trim() != lblWystawilP.Text.Trim()) KolorujKontrolke(lblWystawilN);
+                if (lblRachunekN.Text.Trim() != lblRachunekP.Text.Trim()) KolorujKontrolke(lblRachunekN);
+                if (lblTytulemN.Text.Trim() != lblTytulemP.Text.Trim()) KolorujKontrolke(lblTytulemN);
+                if (lblWolnaSplataN.Text.Trim() != lblWolnaSplataP.Text.Trim()) KolorujKontrolke(lblWolnaSplataN);
+                if (lblGenerujTytulN.Text.Trim() != lblGenerujTytulP.Text.Trim()) KolorujKontrolke(lblGenerujTytulN);
+                if (lblKursWalutyN.Text.Trim() != lblKursWalutyP.Text.Trim()) KolorujKontrolke(lblKursWalutyN);
+                if (lblDzienKursuN.Text.Trim() != lblDzienKursuP.Text.Trim()) KolorujKontrolke(lblDzienKursuN);
+                if (lblRodzajKursuN.Text.Trim() != lblRodzajKursuP.Text.Trim()) KolorujKontrolke(lblRodzajKursuN);
+                if (frlblDokumentBezKhN.Text.Trim() != frlblDokumentBezKh.Text.Trim()) KolorujKontrolke(frlblDokumentBezKhN);
+                if (lblOperacjaProwizyjnaN.Text.Trim() != lblOperacjaProwizyjnaP.Text.Trim()) KolorujKontrolke(lblOperacjaProwizyjnaN);
+                if (lblOperacjaGotowkowaN.Text.Trim() != lblOperacjaGotowkowaP.Text.Trim()) KolorujKontrolke(lblOperacjaGotowkowaN);
+                if (lblUzgodnienieN.Text.Trim() != lblUzgodnienieP.Text.Trim()) KolorujKontrolke(lblUzgodnienieN);
+                if (lblDataUzgodnieniaN.Text.Trim() != lblDataUzgodnieniaP.Text.Trim()) KolorujKontrolke(lblDataUzgodnieniaN);
+                if (lblNumerWyciaguN.Text.Trim() != lblNumerWyciaguP.Text.Trim()) KolorujKontrolke(lblNumerWyciaguN);
+                if (lblIdentyfikatorUSN.Text.Trim() != lblIdentyfikatorUSP.Text.Trim()) KolorujKontrolke(lblIdentyfikatorUSN);
+                if (lblTypIdentUSN.Text.Trim() != lblTypIdentUSP.Text.Trim()) KolorujKontrolke(lblTypIdentUSN);
+                if (lblOkresN.Text.Trim() != lblOkresP.Text.Trim()) KolorujKontrolke(lblOkresN);
+                if (lblSymbolN.Text.Trim() != lblSymbolP.Text.Trim()) KolorujKontrolke(lblSymbolN);
+                if (lblZobowiązanieN.Text.Trim() != lblZobowiazanieP.Text.Trim()) KolorujKontrolke(lblZobowiązanieN);
+                if (lblIdentyfikatorZUSN.Text.Trim() != lblIdentyfikatorZUSP.Text.Trim()) KolorujKontrolke(lblIdentyfikatorZUSN);
+                if (lblTypIdentZUSN.Text.Trim() != lblTypIdentZUSP.Text.Trim()) KolorujKontrolke(lblTypIdentZUSN);
+                if (lblTypWplatyN.Text.Trim() != lblTypWplatyP.Text.Trim()) KolorujKontrolke(lblTypWplatyN);
+                if (lblDeklaracjaN.Text.Trim() != lblDeklaracjaP.Text.Trim()) KolorujKontrolke(lblDeklaracjaN);
+                if (lblDeklaracjaNumerN.Text.Trim() != lblDeklaracjaNumerP.Text.Trim()) KolorujKontrolke(lblDeklaracjaNumerN);
+                if (lblNumerDecyzjiN.Text.Trim() != lblNumerDecycjiP.Text.Trim()) KolorujKontrolke(lblNumerDecyzjiN);
+            }
+        }
+
+        private void KolorujKontrolke(object vrpKontrolka)
+        {
+            if (vrpKontrolka.GetType() == typeof(DevExpress.XtraEditors.LabelControl))
+            {
+                ((DevExpress.XtraEditors.LabelControl)vrpKontrolka).ForeColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Counterparty (by its kind) and bank-account tooltips of the previous and new side; each
+        /// hover reads the current data again through ZwrocTekst.
+        /// </summary>
+        private void toolTipController1_BeforeShow(object sender, DevExpress.Utils.ToolTipControllerShowEventArgs e)
+        {
+            if (e.SelectedControl == btnAdresatInfoN)
+            {
+                e.ToolTip = ZwrocTekst(vrcAdresatIdNowy, vrcAdresatTypIdNowy, 1);
+                switch (vrcAdresatTypIdNowy)
+                {
+                    case 0:
+                        e.Title = "Podmiot";
+                        break;
+                    case 1:
+                        e.Title = "Kontrahent";
+                        break;
+                    case 2:
+                        e.Title = "Pracownik";
+                        break;
+                    case 3:
+                        e.Title = "Instytucja";
+                        break;
+                    case 4:
+                        e.Title = "Wspólnik";
+                        break;
+                }
+            }
+            else if (e.SelectedControl == btnAdresatInfoP)
+            {
+                e.ToolTip = ZwrocTekst(vrcAdresatId, vrcAdresatTypId, 1);
+                switch (vrcAdresatTypId)
+                {
+                    case 0:
+                        e.Title = "Podmiot";
+                        break;
+                    case 1:
+                        e.Title = "Kontrahent";
+                        break;
+                    case 2:
+                        e.Title = "Pracownik";
+                        break;
+                    case 3:
+                        e.Title = "Instytucja";
+                        break;
+                    case 4:
+                        e.Title = "Wspólnik";
+                        break;
+                }
+            }
+            else if (e.SelectedControl == btnNumerRachunkuInfoN)
+            {
+                e.ToolTip = ZwrocTekst(vrcRachunekIdNowy, 0, 2);
+                e.Title = "Rachunek bankowy";
+            }
+            else if (e.SelectedControl == btnNumerRachunkuInfoP)
+            {
+                e.ToolTip = ZwrocTekst(vrcRachunekID, 0, 2);
+                e.Title = "Rachunek bankowy";
+            }
+        }
+
+        /// <summary>
+        /// Tooltip text, lines separated by "\n": with vrpRodzaj 1 the counterparty of kind vrpTyp
+        /// (1 contractor, 2 employee, 3 institution, 4 partner), with vrpRodzaj 2 a bank account.
+        /// </summary>
+        private string ZwrocTekst(int vrpId, int vrpTyp, int vrpRodzaj)
+        {
+            string paTekst = "";
+
+            if (vrpRodzaj == 1)
+            {
+                if (vrpTyp == 1)
+                {
+                    SubiektDataSet.zzs_det_KontrahentDanePobierzDataTable tabela = new SubiektDataSet.zzs_det_KontrahentDanePobierzDataTable();
+                    new SubiektDataSetTableAdapters.zzs_det_KontrahentDanePobierzTableAdapter().Fill(tabela, vrpId);
+                    if (tabela.Count > 0)
+                    {
+                        SubiektDataSet.zzs_det_KontrahentDanePobierzRow row = tabela[0];
+                        paTekst += "Nazwa: " + row.adr_Nazwa;
+                        paTekst += "\nAdres: " + row.adr_Adres + " " + row.adr_Kod + " " + row.adr_Miejscowosc;
+                        paTekst += "\nNIP: " + row.adr_NIP;
+                        paTekst += "\nTelefon: " + row.adr_Telefon;
+                    }
+                }
+                else if (vrpTyp == 2)
+                {
+                    SubiektDataSet.pr_PracownikDataTable tabela = new SubiektDataSet.pr_PracownikDataTable();
+                    new SubiektDataSetTableAdapters.pr_PracownikTableAdapter().Fill(tabela, vrpId);
+                    if (tabela.Count > 0)
+                    {
+                        SubiektDataSet.pr_PracownikRow row = tabela[0];
+                        paTekst += "Nazwisko: " + row.pr_Nazwisko;
+                        paTekst += "\nImię: " + row.pr_Imie;
+                        paTekst += "\nNIP: " + row.pr_NIP;
+                        paTekst += "\nPESEL: " + row.pr_PESEL;
+                    }
+                }
+                else if (vrpTyp == 3)
+                {
+                    SubiektDataSet.is__InstytucjaDataTable tabela = new SubiektDataSet.is__InstytucjaDataTable();
+                    new SubiektDataSetTableAdapters.is__InstytucjaTableAdapter().Fill(tabela, vrpId);
+                    if (tabela.Count > 0)
+                    {
+                        SubiektDataSet.is__InstytucjaRow row = tabela[0];
+                        paTekst += "Nazwa: " + row.adr_NazwaPelna;
+                        paTekst += "\nAdres: " + row.adr_Adres + " " + row.adr_Kod + " " + row.adr_Miejscowosc;
+                    }
+                }
+                else if (vrpTyp == 4)
+                {
+                    SubiektDataSet.pd_WspolnikDataTable tabela = new SubiektDataSet.pd_WspolnikDataTable();
+                    new SubiektDataSetTableAdapters.pd_WspolnikTableAdapter().Fill(tabela, vrpId);
+                    if (tabela.Count > 0)
+                    {
+                        SubiektDataSet.pd_WspolnikRow row = tabela[0];
+                        paTekst += "Nazwisko: " + row.pw_Nazwisko;
+                        paTekst += "\nImię: " + row.pw_Imie;
+                        paTekst += "\nNIP: " + row.pw_NIP;
+                    }
+                }
+            }
+            else if (vrpRodzaj == 2)
+            {
+                DS_Finanse.rb__RachBankowyDataTable tabela = new DS_Finanse.rb__RachBankowyDataTable();
+                new Finanse.DS_FinanseTableAdapters.rb__RachBankowyTableAdapter().Fill(tabela, vrpId);
+                if (tabela.Count > 0)
+                {
+                    DS_Finanse.rb__RachBankowyRow row = tabela[0];
+                    paTekst += "Nazwa rachunku: " + row.rb_Nazwa;
+                    paTekst += "\nNumer rachunku: " + row.rb_Numer;
+                    paTekst += "\nBank: " + row.rb_Bank;
+                    paTekst += "\nWaluta: " + row.rb_IdWaluty;
+                }
+            }
+
+            return paTekst;
         }
     }
 }
