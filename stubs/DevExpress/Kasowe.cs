@@ -26,10 +26,15 @@ namespace DevExpress.XtraEditors
         public RepositoryItemMemoEdit Properties { get; }
     }
 
-    /// <summary>A Label whose Appearance font and colour apply to it when set.</summary>
+    /// <summary>A Label sized to its text (as LabelControl's default AutoSizeMode) whose Appearance font and colour apply to it when set.</summary>
     public partial class LabelControl
     {
         private AppearanceObject appearance;
+
+        public LabelControl()
+        {
+            AutoSize = true;
+        }
 
         public AppearanceObject Appearance
         {

@@ -166,7 +166,7 @@ namespace Detektyw.Tests
             Srodowisko.Ui(() =>
             {
                 Przygotuj();
-                EdytujJakHost(1, 2, "KASA-01", "nzf_WartoscWaluta = 1500, nzf_Opis = 'Gotówka w kasie pomocniczej'");
+                EdytujJakHost(1, 2, "KASA-01", "nzf_WartoscWaluta = 1500, nzf_Opis = 'Gotówka w kasie pomocniczej', nzf_Kurs = 4.3187");
 
                 // Opened by double-clicking the row in the list, as the user does.
                 UC_Kasowe uc = new UC_Kasowe(E_ObiektRodzaj.DokumentyKasowe);
@@ -181,7 +181,7 @@ namespace Detektyw.Tests
                     Cursor.Position = grid.PointToScreen(new Point(komorka.X + 5, komorka.Y + 5));
                     using (new Dialogi().Gdy<Frm_Kasowy>(f =>
                     {
-                        teksty = new[] { "lblKwotaP", "lblKwotaN", "lblNumerP", "lblNumerN", "lblOdDlaTypP", "lblRodzajZmiany", "lblZmienil", "lblStatusN" }
+                        teksty = new[] { "lblKwotaP", "lblKwotaN", "lblKursWalutyN", "lblNumerP", "lblNumerN", "lblOdDlaTypP", "lblRodzajZmiany", "lblZmienil", "lblStatusN" }
                             .ToDictionary(n => n, n => Dialogi.Pole<LabelControl>(f, n).Text);
                         kwota = Dialogi.Pole<LabelControl>(f, "lblKwotaN").ForeColor;
                         numer = Dialogi.Pole<LabelControl>(f, "lblNumerN").ForeColor;
@@ -197,6 +197,7 @@ namespace Detektyw.Tests
                 Assert.NotNull(teksty);
                 Assert.Equal((1230m).ToString("n2"), teksty["lblKwotaP"]);
                 Assert.Equal((1500m).ToString("n2"), teksty["lblKwotaN"]);
+                Assert.Equal((4.3187m).ToString("n4"), teksty["lblKursWalutyN"]);
                 Assert.Equal("KP 1/2026", teksty["lblNumerN"]);
                 Assert.Equal("Kontrahent", teksty["lblOdDlaTypP"]);
                 Assert.Equal("Modyfikacja", teksty["lblRodzajZmiany"]);

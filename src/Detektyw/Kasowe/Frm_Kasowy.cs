@@ -290,8 +290,8 @@ namespace Detektyw.Kasowe
                 if (!row.Isdfz_nzf_DlaNieznanyNull()) frlblDokumentBezKh.Text = row.dfz_nzf_DlaNieznany == true ? "Tak" : "Nie"; else frlblDokumentBezKh.Text = string.Empty;
                 if (!row.Isdfz_nzf_DlaNieznanyNowyNull()) frlblDokumentBezKhN.Text = row.dfz_nzf_DlaNieznanyNowy == true ? "Tak" : "Nie"; else frlblDokumentBezKhN.Text = string.Empty;
 
-                if (!row.Isdfz_nzf_KursNull()) lblKursWalutyP.Text = row.dfz_nzf_Kurs.ToString("n2"); else lblKursWalutyP.Text = string.Empty;
-                if (!row.Isdfz_nzf_KursNowyNull()) lblKursWalutyN.Text = row.dfz_nzf_KursNowy.ToString("n2"); else lblKursWalutyN.Text = string.Empty;
+                if (!row.Isdfz_nzf_KursNull()) lblKursWalutyP.Text = row.dfz_nzf_Kurs.ToString("n4"); else lblKursWalutyP.Text = string.Empty;
+                if (!row.Isdfz_nzf_KursNowyNull()) lblKursWalutyN.Text = row.dfz_nzf_KursNowy.ToString("n4"); else lblKursWalutyN.Text = string.Empty;
 
                 // Rate kind codes are 0, 1 and 2. Any other code leaves the label empty, the same
                 // as a null.

@@ -320,9 +320,8 @@ namespace Detektyw.Kasowe
                 }
                 if (!rowPocz.Isdfz_nzf_KursNull())
                 {
-                    // Exchange rates are also cut to two decimals for display, e.g. 4.31875 shows
-                    // as "4.32". Differences below a hundredth therefore look equal.
-                    lblKursWalutyP.Text = rowPocz.dfz_nzf_Kurs.ToString("n2");
+                    // Exchange rates are shown with the four decimals they carry, e.g. 4.3187.
+                    lblKursWalutyP.Text = rowPocz.dfz_nzf_Kurs.ToString("n4");
                 }
                 else
                 {
@@ -330,7 +329,7 @@ namespace Detektyw.Kasowe
                 }
                 if (!rowPocz.Isdfz_nzf_KursNowyNull())
                 {
-                    lblKursWalutyN.Text = rowPocz.dfz_nzf_KursNowy.ToString("n2");
+                    lblKursWalutyN.Text = rowPocz.dfz_nzf_KursNowy.ToString("n4");
                 }
                 else
                 {
