@@ -147,7 +147,7 @@ CREATE TYPE t_det_DokumentFinansowyZmiany AS (
     dfz_id int, dfz_nzf_Id int, dfz_typ int, "dfz_typNazwa" varchar, "dfz_nzf_Typ" int, "dfz_nzf_TypNazwa" varchar,
     "dfz_nzf_NumerPelny" varchar, "dfz_AdresetNazwa" varchar, "dfz_nzf_WartoscWaluta" numeric, "dfz_nzf_IdWaluty" varchar,
     "dfz_nzf_Wystawil" varchar, "dfz_nzf_Data" timestamp, dfz_datamodyfikacji timestamp, dfz_zmienil varchar, dfz_komputer varchar,
-    "rb_Numer" varchar, "dfz_nzf_NumerWyciagu" varchar, "kat_Nazwa" varchar
+    "rb_Numer" varchar, "dfz_nzf_NumerWyciagu" varchar, "kat_Nazwa" varchar, "dfz_nzf_TypPrzelewu" varchar
 );
 CREATE FUNCTION zzs_det_DokumentFinansowyZmiany(dataOd timestamp, dataDo timestamp, typ int)
 RETURNS SETOF t_det_DokumentFinansowyZmiany LANGUAGE sql STABLE AS $$
@@ -158,7 +158,8 @@ RETURNS SETOF t_det_DokumentFinansowyZmiany LANGUAGE sql STABLE AS $$
            coalesce(h.dfz_nzf_WartoscWalutaNowy, h.dfz_nzf_WartoscWaluta), coalesce(h.dfz_nzf_IdWalutyNowy, h.dfz_nzf_IdWaluty),
            coalesce(h.dfz_nzf_WystawilNowy, h.dfz_nzf_Wystawil), coalesce(h.dfz_nzf_DataNowy, h.dfz_nzf_Data),
            h.dfz_datamodyfikacji, h.dfz_zmienil, h.dfz_komputer, r.rb_Numer,
-           coalesce(h.dfz_nzf_NumerWyciaguNowy, h.dfz_nzf_NumerWyciagu), k.kat_Nazwa
+           coalesce(h.dfz_nzf_NumerWyciaguNowy, h.dfz_nzf_NumerWyciagu), k.kat_Nazwa,
+           coalesce(h.dfz_nzf_TypPrzelewuNowy, h.dfz_nzf_TypPrzelewu)
       FROM tb_det_DokumentFinansowyZmiany h
       LEFT JOIN rb__RachBankowy r ON r.rb_Id = coalesce(h.dfz_nzf_IdRachObiektNowy, h.dfz_nzf_IdRachObiekt)
       LEFT JOIN sl_Kategoria k ON k.kat_Id = coalesce(h.dfz_nzf_IdKategoriiNowy, h.dfz_nzf_IdKategorii)

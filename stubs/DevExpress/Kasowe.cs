@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -296,5 +297,29 @@ namespace DevExpress.XtraEditors.Repository
     public partial class RepositoryItemDateEdit
     {
         public bool ReadOnly { get; set; }
+    }
+}
+
+namespace DevExpress.XtraReports.UI
+{
+    /// <summary>
+    /// A report printed inside a band: its Text is the source report's printed label texts, band by band
+    /// on their own lines (empty when hidden or without a source).
+    /// </summary>
+    public partial class XRSubreport : XRControl
+    {
+        public XtraReport ReportSource { get; set; }
+
+        public bool Visible { get; set; } = true;
+
+        public override string Text
+        {
+            get
+            {
+                if (!Visible || ReportSource == null) return "";
+                return string.Join("\n", ReportSource.Print().Select(b => string.Join("  ", b.Labels.Select(l => l.Text))));
+            }
+            set { }
+        }
     }
 }

@@ -9,6 +9,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTab;
 using Detektyw.Kasowe;
+using Detektyw.Raport;
+using DevExpress.XtraReports.UI;
 using elmeTia;
 using Xunit;
 
@@ -259,6 +261,47 @@ namespace Detektyw.Tests
                     Assert.False(Dialogi.Pole<Button>(zus, "btnNumerRachunkuInfoN").Visible);
                 }
                 finally { zus.Close(); }
+            });
+        }
+    
+        private static IList<string> Podglad(XtraReport raport)
+        {
+            IList<string> teksty = null;
+            using (new Dialogi().Gdy<ReportPreviewForm>(f => { teksty = f.Texts; f.Close(); }))
+                raport.ShowPreviewDialog();
+            return teksty;
+        }
+
+        [Fact]
+        public void Wydruki_ZmianyWybranychTypowIPrzelewZUS()
+        {
+            Srodowisko.Ui(() =>
+            {
+                Przygotuj();
+                EdytujJakHost(1, 2, "KASA-01", "nzf_WartoscWaluta = 1500");
+                EdytujJakHost(2, 2, "KASA-01", "nzf_Odebral = 'Ewa Wiśniewska-Nowak'");
+                EdytujJakHost(5, 1, "BIURO", "nzf_ZUSTypWplaty = 'M', nzf_ZUSNrDeklaracji = '02'");
+                EdytujJakHost(3, 1, "BIURO", "nzf_Tytulem = 'Zapłata za FS 16/2026'");
+                DateTime od = DateTime.Today, @do = DateTime.Today.AddDays(1);
+
+                IList<string> kasowe = Podglad(new Rpt_DokumentyKasowe(new System.Collections.ArrayList { 17 }, od, @do, E_ObiektRodzaj.DokumentyKasowe));
+                Assert.Contains("Zmiany dokumentów kasowych", kasowe);
+                Assert.Contains("KP 1/2026", kasowe);
+                Assert.Contains((1500m).ToString("n2") + " PLN", kasowe);
+                Assert.Contains("Anna Nowak", kasowe);
+                Assert.DoesNotContain("KW 1/2026", kasowe);
+
+                IList<string> bankowe = Podglad(new Rpt_OperacjeBankowe(new System.Collections.ArrayList { 19, 20 }, od, @do, E_ObiektRodzaj.OperacjeBankowe));
+                Assert.Contains("Zmiany operacji bankowych", bankowe);
+                Assert.Contains("Sklep Sokół", bankowe);
+                Assert.Contains("ZUS", bankowe);
+                string zus = bankowe.Single(t => t.Contains("Przelew ZUS - poprzedni"));
+                Assert.Contains("S - skladka za 1 m-c", zus);
+                Assert.Contains("01", zus);
+                string zusNowy = bankowe.Single(t => t.Contains("Przelew ZUS - nowy"));
+                Assert.Contains("M - składka dłuższa niż m-c", zusNowy);
+                Assert.Contains("02", zusNowy);
+                Assert.DoesNotContain(bankowe, t => t.Contains("Przelew US"));
             });
         }
     }

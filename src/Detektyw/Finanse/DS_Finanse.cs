@@ -52,6 +52,7 @@ namespace Detektyw.Finanse {
                 base.Columns.Add(new DataColumn("rb_Numer", typeof(string)));
                 base.Columns.Add(new DataColumn("dfz_nzf_NumerWyciagu", typeof(string)));
                 base.Columns.Add(new DataColumn("kat_Nazwa", typeof(string)));
+                base.Columns.Add(new DataColumn("dfz_nzf_TypPrzelewu", typeof(string)));
             }
 
             public int Count {
@@ -94,6 +95,7 @@ namespace Detektyw.Finanse {
             public string rb_Numer { get { return ((string)(this["rb_Numer"])); } }
             public string dfz_nzf_NumerWyciagu { get { return ((string)(this["dfz_nzf_NumerWyciagu"])); } }
             public string kat_Nazwa { get { return ((string)(this["kat_Nazwa"])); } }
+            public string dfz_nzf_TypPrzelewu { get { return ((string)(this["dfz_nzf_TypPrzelewu"])); } }
 
             public bool Isdfz_idNull() { return this.IsNull("dfz_id"); }
             public bool Isdfz_nzf_IdNull() { return this.IsNull("dfz_nzf_Id"); }
@@ -113,6 +115,7 @@ namespace Detektyw.Finanse {
             public bool Isrb_NumerNull() { return this.IsNull("rb_Numer"); }
             public bool Isdfz_nzf_NumerWyciaguNull() { return this.IsNull("dfz_nzf_NumerWyciagu"); }
             public bool Iskat_NazwaNull() { return this.IsNull("kat_Nazwa"); }
+            public bool Isdfz_nzf_TypPrzelewuNull() { return this.IsNull("dfz_nzf_TypPrzelewu"); }
         }
 
         /// <summary>One change with its old and new values (detail forms, ZUS report).</summary>

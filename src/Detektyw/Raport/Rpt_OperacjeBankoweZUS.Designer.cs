@@ -160,7 +160,7 @@ namespace Detektyw.Raport
             this.lblTytul.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblTytul.Size = new System.Drawing.Size(258, 17);
             this.lblTytul.StylePriority.UseFont = false;
-            this.lblTytul.Text = "Przelew US";
+            this.lblTytul.Text = "Przelew ZUS";
             // 
             // Rpt_OperacjeBankoweZUS
             // 
