@@ -174,7 +174,7 @@ namespace Detektyw.Raport
             this.xrNaglowek5.Location = new System.Drawing.Point(390, 0);
             this.xrNaglowek5.Name = "xrNaglowek5";
             this.xrNaglowek5.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.xrNaglowek5.Size = new System.Drawing.Size(90, 20);
+            this.xrNaglowek5.Size = new System.Drawing.Size(75, 20);
             this.xrNaglowek5.StylePriority.UseFont = false;
             this.xrNaglowek5.Text = "Zmienił";
             // 
@@ -184,30 +184,30 @@ namespace Detektyw.Raport
             this.lblZmienil.Location = new System.Drawing.Point(390, 0);
             this.lblZmienil.Name = "lblZmienil";
             this.lblZmienil.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblZmienil.Size = new System.Drawing.Size(90, 20);
+            this.lblZmienil.Size = new System.Drawing.Size(75, 20);
             // 
             // xrNaglowek6
             // 
             this.xrNaglowek6.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-            this.xrNaglowek6.Location = new System.Drawing.Point(480, 0);
+            this.xrNaglowek6.Location = new System.Drawing.Point(465, 0);
             this.xrNaglowek6.Name = "xrNaglowek6";
             this.xrNaglowek6.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.xrNaglowek6.Size = new System.Drawing.Size(80, 20);
+            this.xrNaglowek6.Size = new System.Drawing.Size(65, 20);
             this.xrNaglowek6.StylePriority.UseFont = false;
             this.xrNaglowek6.Text = "Komputer";
             // 
             // lblKomputer
             // 
             this.lblKomputer.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "zzs_det_DokumentFinansowyZmiany.dfz_komputer"));
-            this.lblKomputer.Location = new System.Drawing.Point(480, 0);
+            this.lblKomputer.Location = new System.Drawing.Point(465, 0);
             this.lblKomputer.Name = "lblKomputer";
             this.lblKomputer.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblKomputer.Size = new System.Drawing.Size(80, 20);
+            this.lblKomputer.Size = new System.Drawing.Size(65, 20);
             // 
             // xrNaglowek7
             // 
             this.xrNaglowek7.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-            this.xrNaglowek7.Location = new System.Drawing.Point(560, 0);
+            this.xrNaglowek7.Location = new System.Drawing.Point(530, 0);
             this.xrNaglowek7.Name = "xrNaglowek7";
             this.xrNaglowek7.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrNaglowek7.Size = new System.Drawing.Size(115, 20);
@@ -217,7 +217,7 @@ namespace Detektyw.Raport
             // lblDataModyfikacji
             // 
             this.lblDataModyfikacji.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "zzs_det_DokumentFinansowyZmiany.dfz_datamodyfikacji"));
-            this.lblDataModyfikacji.Location = new System.Drawing.Point(560, 0);
+            this.lblDataModyfikacji.Location = new System.Drawing.Point(530, 0);
             this.lblDataModyfikacji.Name = "lblDataModyfikacji";
             this.lblDataModyfikacji.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblDataModyfikacji.Size = new System.Drawing.Size(115, 20);
@@ -225,7 +225,7 @@ namespace Detektyw.Raport
             // xrNaglowek8
             // 
             this.xrNaglowek8.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-            this.xrNaglowek8.Location = new System.Drawing.Point(675, 0);
+            this.xrNaglowek8.Location = new System.Drawing.Point(645, 0);
             this.xrNaglowek8.Name = "xrNaglowek8";
             this.xrNaglowek8.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrNaglowek8.Size = new System.Drawing.Size(85, 20);
@@ -235,7 +235,7 @@ namespace Detektyw.Raport
             // lblTypModyfikacji
             // 
             this.lblTypModyfikacji.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "zzs_det_DokumentFinansowyZmiany.dfz_typNazwa"));
-            this.lblTypModyfikacji.Location = new System.Drawing.Point(675, 0);
+            this.lblTypModyfikacji.Location = new System.Drawing.Point(645, 0);
             this.lblTypModyfikacji.Name = "lblTypModyfikacji";
             this.lblTypModyfikacji.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblTypModyfikacji.Size = new System.Drawing.Size(85, 20);

@@ -111,7 +111,7 @@ namespace Detektyw.Raport
             this.xrNaglowek1.Location = new System.Drawing.Point(0, 0);
             this.xrNaglowek1.Name = "xrNaglowek1";
             this.xrNaglowek1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.xrNaglowek1.Size = new System.Drawing.Size(130, 20);
+            this.xrNaglowek1.Size = new System.Drawing.Size(110, 20);
             this.xrNaglowek1.StylePriority.UseFont = false;
             this.xrNaglowek1.Text = "Rachunek";
             // 
@@ -121,12 +121,12 @@ namespace Detektyw.Raport
             this.lblRachunek.Location = new System.Drawing.Point(0, 0);
             this.lblRachunek.Name = "lblRachunek";
             this.lblRachunek.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblRachunek.Size = new System.Drawing.Size(130, 20);
+            this.lblRachunek.Size = new System.Drawing.Size(110, 20);
             // 
             // xrNaglowek2
             // 
             this.xrNaglowek2.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-            this.xrNaglowek2.Location = new System.Drawing.Point(130, 0);
+            this.xrNaglowek2.Location = new System.Drawing.Point(110, 0);
             this.xrNaglowek2.Name = "xrNaglowek2";
             this.xrNaglowek2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrNaglowek2.Size = new System.Drawing.Size(70, 20);
@@ -136,7 +136,7 @@ namespace Detektyw.Raport
             // lblWyciag
             // 
             this.lblWyciag.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "zzs_det_DokumentFinansowyZmiany.dfz_nzf_NumerWyciagu"));
-            this.lblWyciag.Location = new System.Drawing.Point(130, 0);
+            this.lblWyciag.Location = new System.Drawing.Point(110, 0);
             this.lblWyciag.Name = "lblWyciag";
             this.lblWyciag.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblWyciag.Size = new System.Drawing.Size(70, 20);
@@ -144,7 +144,7 @@ namespace Detektyw.Raport
             // xrNaglowek3
             // 
             this.xrNaglowek3.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-            this.xrNaglowek3.Location = new System.Drawing.Point(200, 0);
+            this.xrNaglowek3.Location = new System.Drawing.Point(180, 0);
             this.xrNaglowek3.Name = "xrNaglowek3";
             this.xrNaglowek3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrNaglowek3.Size = new System.Drawing.Size(90, 20);
@@ -154,7 +154,7 @@ namespace Detektyw.Raport
             // lblRodzaj
             // 
             this.lblRodzaj.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "zzs_det_DokumentFinansowyZmiany.dfz_nzf_TypNazwa"));
-            this.lblRodzaj.Location = new System.Drawing.Point(200, 0);
+            this.lblRodzaj.Location = new System.Drawing.Point(180, 0);
             this.lblRodzaj.Name = "lblRodzaj";
             this.lblRodzaj.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblRodzaj.Size = new System.Drawing.Size(90, 20);
@@ -162,25 +162,25 @@ namespace Detektyw.Raport
             // xrNaglowek4
             // 
             this.xrNaglowek4.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-            this.xrNaglowek4.Location = new System.Drawing.Point(290, 0);
+            this.xrNaglowek4.Location = new System.Drawing.Point(270, 0);
             this.xrNaglowek4.Name = "xrNaglowek4";
             this.xrNaglowek4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.xrNaglowek4.Size = new System.Drawing.Size(100, 20);
+            this.xrNaglowek4.Size = new System.Drawing.Size(80, 20);
             this.xrNaglowek4.StylePriority.UseFont = false;
             this.xrNaglowek4.Text = "Od/Dla";
             // 
             // lblOdDla
             // 
             this.lblOdDla.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "zzs_det_DokumentFinansowyZmiany.dfz_AdresetNazwa"));
-            this.lblOdDla.Location = new System.Drawing.Point(290, 0);
+            this.lblOdDla.Location = new System.Drawing.Point(270, 0);
             this.lblOdDla.Name = "lblOdDla";
             this.lblOdDla.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblOdDla.Size = new System.Drawing.Size(100, 20);
+            this.lblOdDla.Size = new System.Drawing.Size(80, 20);
             // 
             // xrNaglowek5
             // 
             this.xrNaglowek5.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-            this.xrNaglowek5.Location = new System.Drawing.Point(390, 0);
+            this.xrNaglowek5.Location = new System.Drawing.Point(350, 0);
             this.xrNaglowek5.Name = "xrNaglowek5";
             this.xrNaglowek5.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrNaglowek5.Size = new System.Drawing.Size(85, 20);
@@ -190,7 +190,7 @@ namespace Detektyw.Raport
             // lblKwota
             // 
             this.lblKwota.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "zzs_det_DokumentFinansowyZmiany.dfz_Kwota"));
-            this.lblKwota.Location = new System.Drawing.Point(390, 0);
+            this.lblKwota.Location = new System.Drawing.Point(350, 0);
             this.lblKwota.Name = "lblKwota";
             this.lblKwota.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblKwota.Size = new System.Drawing.Size(85, 20);
@@ -198,43 +198,43 @@ namespace Detektyw.Raport
             // xrNaglowek6
             // 
             this.xrNaglowek6.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-            this.xrNaglowek6.Location = new System.Drawing.Point(475, 0);
+            this.xrNaglowek6.Location = new System.Drawing.Point(435, 0);
             this.xrNaglowek6.Name = "xrNaglowek6";
             this.xrNaglowek6.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.xrNaglowek6.Size = new System.Drawing.Size(90, 20);
+            this.xrNaglowek6.Size = new System.Drawing.Size(75, 20);
             this.xrNaglowek6.StylePriority.UseFont = false;
             this.xrNaglowek6.Text = "Zmienił";
             // 
             // lblZmienil
             // 
             this.lblZmienil.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "zzs_det_DokumentFinansowyZmiany.dfz_zmienil"));
-            this.lblZmienil.Location = new System.Drawing.Point(475, 0);
+            this.lblZmienil.Location = new System.Drawing.Point(435, 0);
             this.lblZmienil.Name = "lblZmienil";
             this.lblZmienil.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblZmienil.Size = new System.Drawing.Size(90, 20);
+            this.lblZmienil.Size = new System.Drawing.Size(75, 20);
             // 
             // xrNaglowek7
             // 
             this.xrNaglowek7.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-            this.xrNaglowek7.Location = new System.Drawing.Point(565, 0);
+            this.xrNaglowek7.Location = new System.Drawing.Point(510, 0);
             this.xrNaglowek7.Name = "xrNaglowek7";
             this.xrNaglowek7.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.xrNaglowek7.Size = new System.Drawing.Size(80, 20);
+            this.xrNaglowek7.Size = new System.Drawing.Size(65, 20);
             this.xrNaglowek7.StylePriority.UseFont = false;
             this.xrNaglowek7.Text = "Komputer";
             // 
             // lblKomputer
             // 
             this.lblKomputer.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "zzs_det_DokumentFinansowyZmiany.dfz_komputer"));
-            this.lblKomputer.Location = new System.Drawing.Point(565, 0);
+            this.lblKomputer.Location = new System.Drawing.Point(510, 0);
             this.lblKomputer.Name = "lblKomputer";
             this.lblKomputer.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.lblKomputer.Size = new System.Drawing.Size(80, 20);
+            this.lblKomputer.Size = new System.Drawing.Size(65, 20);
             // 
             // xrNaglowek8
             // 
             this.xrNaglowek8.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-            this.xrNaglowek8.Location = new System.Drawing.Point(645, 0);
+            this.xrNaglowek8.Location = new System.Drawing.Point(575, 0);
             this.xrNaglowek8.Name = "xrNaglowek8";
             this.xrNaglowek8.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrNaglowek8.Size = new System.Drawing.Size(115, 20);
@@ -244,7 +244,7 @@ namespace Detektyw.Raport
             // lblDataModyfikacji
             // 
             this.lblDataModyfikacji.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "zzs_det_DokumentFinansowyZmiany.dfz_datamodyfikacji"));
-            this.lblDataModyfikacji.Location = new System.Drawing.Point(645, 0);
+            this.lblDataModyfikacji.Location = new System.Drawing.Point(575, 0);
             this.lblDataModyfikacji.Name = "lblDataModyfikacji";
             this.lblDataModyfikacji.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblDataModyfikacji.Size = new System.Drawing.Size(115, 20);
@@ -252,7 +252,7 @@ namespace Detektyw.Raport
             // xrNaglowek9
             // 
             this.xrNaglowek9.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
-            this.xrNaglowek9.Location = new System.Drawing.Point(760, 0);
+            this.xrNaglowek9.Location = new System.Drawing.Point(690, 0);
             this.xrNaglowek9.Name = "xrNaglowek9";
             this.xrNaglowek9.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrNaglowek9.Size = new System.Drawing.Size(85, 20);
@@ -262,7 +262,7 @@ namespace Detektyw.Raport
             // lblTypModyfikacji
             // 
             this.lblTypModyfikacji.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "zzs_det_DokumentFinansowyZmiany.dfz_typNazwa"));
-            this.lblTypModyfikacji.Location = new System.Drawing.Point(760, 0);
+            this.lblTypModyfikacji.Location = new System.Drawing.Point(690, 0);
             this.lblTypModyfikacji.Name = "lblTypModyfikacji";
             this.lblTypModyfikacji.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblTypModyfikacji.Size = new System.Drawing.Size(85, 20);
