@@ -320,9 +320,8 @@ namespace Detektyw.Kasowe
                 }
                 if (!rowPocz.Isdfz_nzf_KursNull())
                 {
-                    // Exchange rates are also cut to two decimals for display, e.g. 4.31875 shows
-                    // as "4.32". Differences below a hundredth therefore look equal.
-                    lblKursWalutyP.Text = rowPocz.dfz_nzf_Kurs.ToString("n2");
+                    // Exchange rates are shown with the four decimals they carry, e.g. 4.3187.
+                    lblKursWalutyP.Text = rowPocz.dfz_nzf_Kurs.ToString("n4");
                 }
                 else
                 {
@@ -330,7 +329,7 @@ namespace Detektyw.Kasowe
                 }
                 if (!rowPocz.Isdfz_nzf_KursNowyNull())
                 {
-                    lblKursWalutyN.Text = rowPocz.dfz_nzf_KursNowy.ToString("n2");
+                    lblKursWalutyN.Text = rowPocz.dfz_nzf_KursNowy.ToString("n4");
                 }
                 else
                 {
@@ -633,6 +632,13 @@ namespace Detektyw.Kasowe
                         default:
                             break;
                     }
+                }
+                // The new side goes to the tab of the new transfer type (the previous-side routing
+                // above cleared the flag of an unchanged US or ZUS type).
+                if (!rowPocz.Isdfz_nzf_TypPrzelewuNowyNull())
+                {
+                    vrcNowyUS = rowPocz.dfz_nzf_TypPrzelewuNowy == "P";
+                    vrcNowyZUS = rowPocz.dfz_nzf_TypPrzelewuNowy == "Z";
                 }
                 lblTypIdentUSN.Text = string.Empty;
                 lblTypIdentZUSN.Text = string.Empty;
