@@ -223,6 +223,8 @@ namespace DevExpress.XtraEditors
     {
         private AppearanceObject appearance;
 
+        public LabelControl() { AutoSize = true; }
+
         public AppearanceObject Appearance
         {
             get
@@ -337,6 +339,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 hookedTowar.CellFormatting -= TableCellFormatting;
                 hookedTowar.DataBindingComplete -= TableRowCount;
                 hookedTowar.RowsRemoved -= TableRowCount;
+                hookedTowar.RowsAdded -= TableRowCount;
             }
             hookedTowar = t;
             if (t != null)
@@ -344,6 +347,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 t.CellFormatting += TableCellFormatting;
                 t.DataBindingComplete += TableRowCount;
                 t.RowsRemoved += TableRowCount;
+                t.RowsAdded += TableRowCount;
             }
         }
 

@@ -54,9 +54,17 @@ namespace Detektyw.Tests
         private static void DwuklikWiersza(GridControl grid, int r)
         {
             DataGridView t = grid.Table;
+            // The first click of the two focuses the row.
+            ((GridView)grid.MainView).FocusedRowHandle = r;
             Rectangle komorka = t.GetCellDisplayRectangle(t.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, r, false);
             Point punkt = new Point(komorka.X + 5, komorka.Y + komorka.Height / 2);
             Cursor.Position = t.PointToScreen(punkt);
+            // The X server moves the pointer asynchronously.
+            for (int i = 0; i < 100 && Control.MousePosition != t.PointToScreen(punkt); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
             typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(t, new object[] { new MouseEventArgs(MouseButtons.Left, 2, punkt.X, punkt.Y, 0) });
         }
@@ -141,6 +149,97 @@ namespace Detektyw.Tests
                     Assert.Equal(new[] { "ZESTAW-1", "Zestaw majsterkowicza PLUS", "Anna Nowak" }, naglowek);
                     Assert.Equal(new[] { "Hurtowa", "", "45,00", "", "55,35" }, poziom.Take(5).ToArray());
                     Assert.Equal(Color.Red, nowaNetto);
+                }
+            });
+        }
+
+        [Fact]
+        public void Towary_ListaZmianTowarowIOknoSzczegolow()
+        {
+            Srodowisko.Ui(() =>
+            {
+                Przygotuj();
+                // The hammer (not a set) gets a new PKWiU.
+                Srodowisko.Skalar("INSERT INTO ins_blokada (blk_TypObiektu, blk_IdObiektu, blk_IdUzytkownika, blk_Komputer) VALUES (4, 1, 1, 'BIURO');" +
+                    "UPDATE tw__Towar SET tw_PKWiU = '25.73.40' WHERE tw_Id = 1; DELETE FROM ins_blokada WHERE blk_IdObiektu = 1;");
+                Cl_Wspolna.vrsIloscDniTowar = 3;
+                UC_Towar uc = new UC_Towar();
+                using (Form okno = Pokaz(uc))
+                {
+                    GridControl grid = (GridControl)uc.Controls.Find("grcTowar", true).Single();
+                    Assert.Equal(new[] { "MLOTEK|Jan Kowalski|BIURO|Modyfikacja", "ZESTAW-1|Anna Nowak|KASA-2|Modyfikacja" },
+                        Enumerable.Range(0, grid.Table.Rows.Count).Select(r => { string[] w = Wiersz(grid.Table, r); return string.Join("|", w[0], w[2], w[4], w[5]); }).ToArray());
+
+                    // The date filter: a range before today shows nothing.
+                    ((DateEdit)uc.Controls.Find("frdatDataOd", true).Single()).DateTime = DateTime.Today.AddDays(-5);
+                    ((DateEdit)uc.Controls.Find("frdatDataDo", true).Single()).DateTime = DateTime.Today.AddDays(-1);
+                    Button filtr = (Button)uc.Controls.Find("btnFiltrDataModyfikacji", true).Single();
+                    filtr.PerformClick();
+                    Assert.Equal(0, grid.Table.Rows.Count);
+                    filtr.PerformClick();
+                    Assert.Equal(2, grid.Table.Rows.Count);
+
+                    Func<Form, string, Control> pole = (f, n) => f.Controls.Find(n, true).Single();
+                    Func<Form, string, string[]> wiersze = (f, n) =>
+                    {
+                        // Shown as the user sees it: on its tab.
+                        Control c = pole(f, n);
+                        while (!(c is TabPage)) c = c.Parent;
+                        ((TabControl)pole(f, "frmZakladki")).SelectedTab = (TabPage)c;
+                        Application.DoEvents();
+                        DataGridView t = ((GridControl)pole(f, n)).Table;
+                        return Enumerable.Range(0, t.Rows.Count).Select(r => string.Join("|", Wiersz(t, r))).ToArray();
+                    };
+                    string[] nazwy = null, vat = null, skladniki = null, kody = null, jednostki = null, cechy = null;
+                    Color nazwaN = Color.Empty, vatN = Color.Empty, symbolN = Color.Empty, liczbaNowa = Color.Empty, cechaNowa = Color.Empty;
+                    bool zakladkaSkladnikow = false, zakladkaMlotka = true;
+                    string pkwiu = null;
+                    using (new Dialogi()
+                        .Gdy<Frm_Towar>(f =>
+                        {
+                            nazwy = new[] { pole(f, "lblNazwaP").Text, pole(f, "lblNazwaN").Text };
+                            vat = new[] { pole(f, "lblStawkaVatP").Text, pole(f, "lblStawkaVatN").Text };
+                            nazwaN = pole(f, "lblNazwaN").ForeColor;
+                            vatN = pole(f, "lblStawkaVatN").ForeColor;
+                            symbolN = pole(f, "lblSymbolN").ForeColor;
+                            zakladkaSkladnikow = ((TabControl)pole(f, "frmZakladki")).TabPages.ContainsKey("tabSkladniki");
+                            skladniki = wiersze(f, "grcSkladniki");
+                            kody = wiersze(f, "grcDodKodKresk");
+                            jednostki = wiersze(f, "grcDodJednMiary");
+                            cechy = wiersze(f, "grcCechy");
+                            GridView v = (GridView)((GridControl)pole(f, "grcSkladniki")).MainView;
+                            liczbaNowa = v.RowCellAppearance(1, v.Columns["kpz_LiczbaNowy"]).ForeColor;
+                            v = (GridView)((GridControl)pole(f, "grcCechy")).MainView;
+                            cechaNowa = v.RowCellAppearance(0, v.Columns["chz_cht_CechaNazwaWysw"]).ForeColor;
+                            f.Close();
+                        }))
+                    {
+                        DwuklikWiersza(grid, 1);
+                    }
+                    // The hammer's change, opened as the list opens it: no components tab.
+                    int tzMlotka = Convert.ToInt32(((DataRowView)grid.Table.Rows[0].DataBoundItem)["tz_id"]);
+                    using (Frm_Towar f = new Frm_Towar(tzMlotka))
+                    {
+                        f.Show();
+                        Application.DoEvents();
+                        zakladkaMlotka = ((TabControl)pole(f, "frmZakladki")).TabPages.ContainsKey("tabSkladniki");
+                        pkwiu = pole(f, "lblPkwiuP").Text + "|" + pole(f, "lblPkwiuN").Text;
+                        f.Close();
+                    }
+                    Assert.Equal(new[] { "Zestaw majsterkowicza", "Zestaw majsterkowicza PLUS" }, nazwy);
+                    Assert.Equal(new[] { "23%", "8%" }, vat);
+                    Assert.Equal(new[] { Color.Red, Color.Red }, new[] { nazwaN, vatN });
+                    Assert.NotEqual(Color.Red, symbolN);
+                    Assert.True(zakladkaSkladnikow);
+                    Assert.Equal(new[] { "MLOTEK|MLOTEK|Młotek stalowy 500 g|Młotek stalowy 500 g|1,000|1,000|Bez zmian",
+                        "WKRET-4|WKRET-4|Wkręty 4x40 (100 szt.)|Wkręty 4x40 (100 szt.)|1,000|2,000|Modyfikacja" }, skladniki);
+                    Assert.Equal(Color.Red, liczbaNowa);
+                    Assert.Equal(new[] { "|2000000000039|Dodanie" }, kody);
+                    Assert.Equal(new[] { "|karton||10,000|Dodanie" }, jednostki);
+                    Assert.Equal(new[] { "Promocja|Dodanie", "Nowość|Bez zmian" }, cechy);
+                    Assert.Equal(Color.Red, cechaNowa);
+                    Assert.False(zakladkaMlotka);
+                    Assert.Equal("25.73.30|25.73.40", pkwiu);
                 }
             });
         }

@@ -241,7 +241,7 @@ namespace Detektyw.Towar
 								break;
 						}
 					}
-					else if (e.Column.Name == colchz_cht_CechaNazwaNowy.Name)
+					else if (e.Column.Name == colchz_cht_CechaNazwaWysw.Name)
 					{
 						if (lrwWiersz.chz_typ == 2)
 						{
