@@ -222,3 +222,9 @@ RETURNS TABLE ("tpc_tz_id" int, "tpc_poziom" int, "tpc_poziomnazwa" varchar, "tp
                 ELSE z.tz_ceny = $3 AND z.tz_datamodyf BETWEEN $4 AND $5 AND ($2 = 0 OR z.tz_tw_Id = $2) END
      ORDER BY z.tz_id, 2
 $$;
+
+-- Checked by the main window: how many of the goods triggers are missing (0 = in place).
+CREATE OR REPLACE FUNCTION zzs_det_TriggerTowarySprawdz() RETURNS int LANGUAGE sql STABLE AS $$
+    SELECT 2 - count(*)::int FROM pg_trigger t
+     WHERE t.tgrelid = 'ins_blokada'::regclass AND t.tgname IN ('zzw_det_insblokadatwrinsert', 'zzw_det_insblokadatwrdelete')
+$$;

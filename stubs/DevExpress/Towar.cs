@@ -237,7 +237,6 @@ namespace DevExpress.XtraEditors
                         if (appearance.Font != null) Font = appearance.Font;
                         if (!appearance.ForeColor.IsEmpty) ForeColor = appearance.ForeColor;
                         if (!appearance.BackColor.IsEmpty) BackColor = appearance.BackColor;
-                        BorderStyle = appearance.BorderColor.IsEmpty ? BorderStyle.None : BorderStyle.FixedSingle;
                     };
                 }
                 return appearance;
@@ -254,13 +253,14 @@ namespace DevExpress.XtraEditors
         public bool ShowCaption
         {
             get { return showCaption; }
-            set { showCaption = value; base.Text = value ? caption : ""; }
+            set { showCaption = value; base.Text = Text; Invalidate(); }
         }
 
         public override string Text
         {
-            get { return caption; }
-            set { caption = value ?? ""; base.Text = showCaption ? caption : ""; }
+            // What the box paints: nothing while the caption is hidden.
+            get { return showCaption ? caption : ""; }
+            set { caption = value ?? ""; base.Text = Text; }
         }
     }
 }
@@ -312,6 +312,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private RowCellCustomDrawEventHandler customDrawCell;
         private EventHandler rowCountChanged;
         private DataGridView hookedTowar;
+        private bool rowCountPending;
 
         /// <summary>A table of its own (a detail level's), else the GridControl's.</summary>
         internal DataGridView OwnTable { get; set; }
@@ -351,7 +352,15 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        private void TableRowCount(object sender, EventArgs e) { rowCountChanged?.Invoke(this, EventArgs.Empty); }
+        // Raised once the table has settled (a refill removes and adds rows one by one).
+        private void TableRowCount(object sender, EventArgs e)
+        {
+            var t = (DataGridView)sender;
+            if (!t.IsHandleCreated) { rowCountChanged?.Invoke(this, EventArgs.Empty); return; }
+            if (rowCountPending) return;
+            rowCountPending = true;
+            t.BeginInvoke((Action)(() => { rowCountPending = false; rowCountChanged?.Invoke(this, EventArgs.Empty); }));
+        }
 
         private void TableCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {

@@ -276,7 +276,7 @@ namespace Detektyw.Towar
             {
                 if (Convert.ToDateTime(frdatDataOd.EditValue) > Convert.ToDateTime(frdatDataDo.EditValue))
                 {
-                    Cl_Wspolna.Blad("Data początkowa nie możę być większa od końcowej");
+                    Cl_Wspolna.Blad("Data początkowa nie może być większa od końcowej");
                 }
                 else
                 {
@@ -889,7 +889,7 @@ namespace Detektyw.Towar
             // 
             // layoutControlGroup3
             // 
-            this.layoutControlGroup3.CustomizationFormText = "Dokumenty";
+            this.layoutControlGroup3.CustomizationFormText = "Ceny";
             this.layoutControlGroup3.Items.AddRange(new BaseLayoutItem[] {
             this.layoutControlItem1});
             this.layoutControlGroup3.Location = new Point(0, 62);
@@ -897,7 +897,7 @@ namespace Detektyw.Towar
             this.layoutControlGroup3.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
             this.layoutControlGroup3.Size = new Size(879, 431);
             this.layoutControlGroup3.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
-            this.layoutControlGroup3.Text = "Dokumenty";
+            this.layoutControlGroup3.Text = "Ceny";
             // 
             // layoutControlItem1
             // 
