@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress WinForms suite (the parts this program calls), written on System.Windows.Forms.
 // This file: what the cash-document and bank-operation screens (Detektyw.Kasowe) add beside the goods
-// screens (Towar.cs): memo length, tooltip controller, label size, date editor events, subreports.
+// screens (Towar.cs): memo length, tooltip controller, date editor events, subreports.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -12,18 +12,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-
-namespace DevExpress.XtraEditors
-{
-    /// <summary>A Label sized to its text (as LabelControl's default AutoSizeMode) whose Appearance font and colour apply to it when set.</summary>
-    public partial class LabelControl
-    {
-        public LabelControl()
-        {
-            AutoSize = true;
-        }
-    }
-}
 
 namespace DevExpress.XtraEditors.Repository
 {
