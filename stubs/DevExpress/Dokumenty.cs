@@ -1,7 +1,8 @@
 // Stand-in for the DevExpress WinForms suite (the parts this program calls), written on System.Windows.Forms.
-// This file: what the document screens (Detektyw.Dokumenty, Detektyw.Filtr) add: the layout control,
-// look-up and combo editors, grid options, and master/detail levels (a row's detail views, one tab per
-// relation, shown under the grid when the row is expanded).
+// This file: what the document screens (Detektyw.Dokumenty, Detektyw.Filtr) add beside the goods screens
+// (Towar.cs): look-up and combo editors, grid options, fixed columns, and the master/detail levels of
+// every screen (a row's detail views, one tab per relation, shown under the grid when the row is
+// expanded; a master view without a MasterRowExpanding handler shows its focused row expanded).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -16,112 +17,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-
-namespace DevExpress.XtraLayout.Utils
-{
-    public partial struct Padding
-    {
-        public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
-        public int Left, Right, Top, Bottom;
-    }
-}
-
-namespace DevExpress.XtraLayout
-{
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
-
-    public partial class OptionsFocus
-    {
-        public bool EnableAutoTabOrder { get; set; } = true;
-    }
-
-    /// <summary>An item of a layout: a control or a group of items, at a place and size.</summary>
-    public partial class BaseLayoutItem : Component, ISupportInitialize
-    {
-        public string Name { get; set; }
-        public string Text { get; set; }
-        public string CustomizationFormText { get; set; }
-        public bool TextVisible { get; set; } = true;
-        public Point Location { get; set; }
-        public Size Size { get; set; }
-        public Size MinSize { get; set; }
-        public Size MaxSize { get; set; }
-        public SizeConstraintsType SizeConstraintsType { get; set; }
-        public Utils.Padding Padding { get; set; }
-        public Utils.Padding Spacing { get; set; }
-        public Size TextSize { get; set; }
-        public int TextToControlDistance { get; set; }
-        public void BeginInit() { }
-        public void EndInit() { }
-    }
-
-    public partial class LayoutControlItem : BaseLayoutItem
-    {
-        public Control Control { get; set; }
-    }
-
-    public partial class LayoutItemCollection : Collection<BaseLayoutItem>
-    {
-        public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) Add(i); }
-    }
-
-    /// <summary>A group: its items one under another, the last one taking the height left; a shown
-    /// caption takes a line above them.</summary>
-    public partial class LayoutControlGroup : LayoutControlItem
-    {
-        internal const int Naglowek = 20;
-        public LayoutItemCollection Items { get; } = new LayoutItemCollection();
-
-        internal void Arrange(Rectangle r, List<Tuple<string, Rectangle>> captions)
-        {
-            if (TextVisible)
-            {
-                captions.Add(Tuple.Create(Text, new Rectangle(r.X, r.Y, r.Width, Naglowek)));
-                r = new Rectangle(r.X, r.Y + Naglowek, r.Width, Math.Max(0, r.Height - Naglowek));
-            }
-            var items = Items.OrderBy(i => i.Location.Y).ThenBy(i => i.Location.X).ToList();
-            int y = r.Y;
-            for (int k = 0; k < items.Count; k++)
-            {
-                var it = items[k];
-                int h = k == items.Count - 1 ? r.Bottom - y : it.Size.Height;
-                if (it.MaxSize.Height > 0) h = Math.Min(h, it.MaxSize.Height);
-                var b = new Rectangle(r.X, y, r.Width, Math.Max(0, h));
-                if (it is LayoutControlGroup g) g.Arrange(b, captions);
-                else if (it is LayoutControlItem ci && ci.Control != null) ci.Control.Bounds = b;
-                y += h;
-            }
-        }
-    }
-
-    /// <summary>A panel laying its controls out by the items of <see cref="Root"/>.</summary>
-    public partial class LayoutControl : Panel, ISupportInitialize
-    {
-        private readonly List<Tuple<string, Rectangle>> captions = new List<Tuple<string, Rectangle>>();
-        public LayoutControlGroup Root { get; set; }
-        public OptionsFocus OptionsFocus { get; } = new OptionsFocus();
-        public void BeginInit() { }
-        public void EndInit() { PerformLayout(); }
-
-        protected override void OnLayout(LayoutEventArgs levent)
-        {
-            base.OnLayout(levent);
-            captions.Clear();
-            Root?.Arrange(ClientRectangle, captions);
-            Invalidate();
-        }
-
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            foreach (var c in captions)
-            {
-                e.Graphics.FillRectangle(SystemBrushes.Control, c.Item2);
-                TextRenderer.DrawText(e.Graphics, c.Item1, Font, c.Item2, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
-            }
-        }
-    }
-}
 
 namespace DevExpress.XtraEditors.Controls
 {
@@ -287,6 +182,7 @@ namespace DevExpress.XtraGrid
                 if (rel == null || node.LevelTemplate == null) continue;
                 var page = new TabPage(node.RelationName) { Name = node.RelationName };
                 var inner = new GridControl { Dock = DockStyle.Fill, Name = node.RelationName };
+                inner.Table.Name = "Detal" + node.RelationName;
                 page.Controls.Add(inner);
                 detailTabs.TabPages.Add(page);
                 inner.MainView = node.LevelTemplate;
@@ -401,26 +297,22 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public partial class GridOptionsCustomization
     {
-        public bool AllowGroup { get; set; } = true;
-        public bool AllowQuickHideColumns { get; set; } = true;
         public bool AllowColumnResizing { get; set; } = true;
     }
 
     public partial class GridOptionsView
     {
-        public bool ColumnAutoWidth { get; set; } = true;
         public bool RowAutoHeight { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
     }
 
     public partial class GridView
     {
         private int expandedRow = GridControl.InvalidRowHandle;
+        private DataRow expandedDataRow;
         private DataGridView hookedDokumenty;
 
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
-        public int DetailVerticalIndent { get; set; }
 
         public event MasterRowCanExpandEventHandler MasterRowExpanding;
 
@@ -431,11 +323,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (grid == null) return;
             if (!expand) { if (rowHandle == expandedRow) CollapseAllDetails(); return; }
             var item = GetDataRow(rowHandle) == null ? null : grid.Table.Rows[rowHandle].DataBoundItem as DataRowView;
-            if (item == null) return;
+            if (item == null || (rowHandle == expandedRow && item.Row == expandedDataRow)) return;
             var e = new MasterRowCanExpandEventArgs(rowHandle, 0, true);
             MasterRowExpanding?.Invoke(this, e);
             if (!e.Allow) return;
             expandedRow = rowHandle;
+            expandedDataRow = item.Row;
             grid.ShowDetails(item);
         }
 
@@ -444,6 +337,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void CollapseAllDetails()
         {
             expandedRow = GridControl.InvalidRowHandle;
+            expandedDataRow = null;
             GridControl?.HideDetails();
         }
 
@@ -468,48 +362,33 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 t.RowHeadersVisible = GridControl != null && GridControl.LevelTree.Nodes.Count > 0 && GridControl.MainView == this;
                 SyncFixed();
+                PokazFokus();
             };
+            t.CurrentCellChanged += (s, e) => PokazFokus();
+        }
+
+        // A master view that loads nothing on expanding (no MasterRowExpanding handler) shows its
+        // focused row expanded: the levels follow the focus.
+        private void PokazFokus()
+        {
+            var t = ShownTable;
+            if (MasterRowExpanding != null || t == null || GridControl.LevelTree.Nodes.Count == 0 || GridControl.MainView != this) return;
+            if (t.CurrentRow == null) CollapseAllDetails();
+            else SetMasterRowExpanded(t.CurrentRow.Index, true);
         }
 
         internal override void OnGridControlChanged()
         {
             base.OnGridControlChanged();
             HookDokumenty();
-            if (customDrawCell != null || rowCountChanged != null) HookKasowe();
+            HookTowar();
         }
-    }
-}
-
-namespace DevExpress.Utils
-{
-    public partial class AppearanceObject
-    {
-        /// <summary>The gradient's second colour; a cell is drawn in BackColor.</summary>
-        public Color BackColor2 { get; set; }
     }
 }
 
 namespace DevExpress.XtraEditors
 {
     public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
-
-    public partial class GroupControl
-    {
-        private bool showCaption = true;
-        private string caption;
-
-        /// <summary>Without a caption the group shows no title (its Text is kept for when it is shown again).</summary>
-        public bool ShowCaption
-        {
-            get { return showCaption; }
-            set { showCaption = value; base.Text = value ? caption : ""; }
-        }
-
-        public override string Text
-        {
-            set { caption = value; base.Text = showCaption ? value : ""; }
-        }
-    }
 
     public partial class SimpleButton
     {

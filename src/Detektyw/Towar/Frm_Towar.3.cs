@@ -241,7 +241,7 @@ namespace Detektyw.Towar
 								break;
 						}
 					}
-					else if (e.Column.Name == colchz_cht_CechaNazwaNowy.Name)
+					else if (e.Column.Name == colchz_cht_CechaNazwaWysw.Name)
 					{
 						if (lrwWiersz.chz_typ == 2)
 						{
@@ -463,15 +463,6 @@ namespace Detektyw.Towar
 		private void frtxtPole_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			e.Handled = true;
-		}
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && components != null)
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
 		}
 	}
 }

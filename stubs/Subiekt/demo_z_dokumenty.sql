@@ -2,7 +2,8 @@
 -- (dok__Dokument) and lines (dok_Pozycja), with the dictionaries the program's document SQL reads
 -- (goods, VAT rates, warehouses, categories, payment forms, price-level names, address history).
 -- Only the columns the program reads. Dictionaries other modules' files may also hold are created
--- only when missing and get their columns added when missing; their demo rows use ids from 101.
+-- only when missing and get their columns added when missing (so this file is named to load after the
+-- other modules' files); their demo rows use ids from 101.
 
 CREATE TABLE dok__Dokument (
     dok_Id serial PRIMARY KEY, dok_Typ int NOT NULL, dok_NrPelny varchar(30), dok_NrPelnyOryg varchar(30),
