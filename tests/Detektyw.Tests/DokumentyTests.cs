@@ -303,5 +303,25 @@ namespace Detektyw.Tests
                 Assert.Equal(new[] { 1, 0 }, new[] { poDodaniu, poUsunieciu });
             });
         }
+
+        [Fact]
+        public void Raport_ZmianyWybranychTypowZPozycjami()
+        {
+            ZmienDokumenty();
+            Srodowisko.Ui(() =>
+            {
+                IList<IList<string>> pasma = null;
+                using (new Dialogi().Gdy<DevExpress.XtraReports.UI.ReportPreviewForm>(f => { pasma = f.Bands; f.Close(); }))
+                {
+                    new Detektyw.ModyfikacjeDokumentow.Rpt_Dokumenty(new System.Collections.ArrayList { 2 }, DateTime.Today, DateTime.Today.AddDays(1),
+                        E_ObiektRodzaj.DokumentyHandlowe, true, true).ShowPreviewDialog();
+                }
+                Assert.Equal("Zmiany dokumentów handlowych", pasma[0][0]);
+                IList<string> fs = pasma.Single(p => p.Contains("FS 1/2026"));
+                Assert.DoesNotContain(pasma, p => p.Contains("PA 1/2026"));
+                Assert.Contains("Anna Nowak", fs);
+                Assert.Contains("Zmiana: MLOT Młotek stalowy, ilość 2,000 → 3,000, wart. netto 60,00 → 90,00\nDodanie: WKR Wkrętarka akumulatorowa, ilość 1,000, wart. netto 250,00", fs);
+            });
+        }
     }
 }
