@@ -455,8 +455,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             hookedDokumenty = t;
             t.RowHeaderMouseClick += (s, e) =>
             {
-                if (GridControl.LevelTree.Nodes.Count == 0 || GridControl.MainView != this) return;
-                SetMasterRowExpanded(e.RowIndex, !GetMasterRowExpanded(e.RowIndex));
+                if (GridControl.LevelTree.Nodes.Count == 0 || GridControl.MainView != this || e.RowIndex < 0) return;
+                bool rozwiniety = GetMasterRowExpanded(e.RowIndex);
+                FocusedRowHandle = e.RowIndex;   // the clicked row becomes the focused one first
+                SetMasterRowExpanded(e.RowIndex, !rozwiniety);
             };
             t.RowPostPaint += (s, e) =>
             {
