@@ -2310,13 +2310,13 @@ namespace Detektyw.Dokumenty {
                             e.Appearance.ForeColor = Color.Black;
                             break;
 
-                        case 1://Modyfikacja
+                        case 1://Nowa
                             e.Appearance.ForeColor = Color.White;
                             e.Appearance.BackColor = Color.Blue;
                             e.Appearance.BackColor2 = Color.BlueViolet;
                             break;
 
-                        case 2://Nowa
+                        case 2://Modyfikacja
 
                             e.Appearance.ForeColor = Color.White;
                             e.Appearance.BackColor = Color.Green;
