@@ -5,7 +5,7 @@
 # company selection must not list.
 set -e
 cd "$(dirname "$0")"
-export PGPASSWORD=Detektyw1
+export PGPASSWORD=Detektyw1 PGOPTIONS="-c client_min_messages=warning"
 FIRMA=${1:-subiekt_demo}
 P="psql -h 127.0.0.1 -U sa -q -v ON_ERROR_STOP=1"
 $P -d master -c "DROP DATABASE IF EXISTS $FIRMA WITH (FORCE)" -c "CREATE DATABASE $FIRMA" 2>&1 | grep -v NOTICE || true

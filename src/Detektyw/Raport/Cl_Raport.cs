@@ -1,20 +1,22 @@
 namespace Detektyw.Raport
 {
     /// <summary>
-    /// Wydruk zmian dla rodzaju obiektów. (Placeholder of the documents module so UC_Dokument
-    /// builds: the print issue gives Drukuj its body, opening Frm_Wydruk for the kind.)
+    /// Print of a list's changes: opens the print dialog (range, document types, options) for the
+    /// list's kind of object, which shows the kind's report.
     /// </summary>
     public class Cl_Raport
     {
-        private E_ObiektRodzaj vrcRodzaj;
+        private E_ObiektRodzaj vrcObiektRodzaj;
 
-        public Cl_Raport(E_ObiektRodzaj vrpRodzaj)
+        public Cl_Raport(E_ObiektRodzaj vrpObiektRodzaj)
         {
-            vrcRodzaj = vrpRodzaj;
+            vrcObiektRodzaj = vrpObiektRodzaj;
         }
 
         public void Drukuj()
         {
+            using (Frm_Wydruk vrlOkno = new Frm_Wydruk(vrcObiektRodzaj))
+                vrlOkno.ShowDialog();
         }
     }
 }
