@@ -49,5 +49,31 @@ namespace Detektyw.Tests
                 Assert.Contains(numer, podglad);
             });
         }
+
+        [Fact]
+        public void Wydruk_ZListyKasowejPodgladZmianWybranegoTypu()
+        {
+            Srodowisko.Ui(() =>
+            {
+                Srodowisko.ZaladujFirme();
+                Srodowisko.Konfiguracja(false, Srodowisko.CiagFirmy);
+                Cl_Wspolna.vrsIloscDniKasowe = 7;
+                Srodowisko.Skalar("delete from nz__Finanse where nzf_Id = (select min(nzf_Id) from nz__Finanse where nzf_Typ = 17)");
+                IList<string> podglad = null;
+                using (Dialogi d = new Dialogi()
+                    .Gdy<Frm_Wydruk>(f => Dialogi.Kliknij(f, "btnDrukuj"))
+                    .Gdy<ReportPreviewForm>(f => { podglad = f.Texts; f.Close(); })
+                    .Gdy<Frm_Wydruk>(f => Dialogi.Kliknij(f, "btnWyjdz")))
+                using (Form okno = new Form())
+                {
+                    Detektyw.Kasowe.UC_Kasowe lista = new Detektyw.Kasowe.UC_Kasowe(E_ObiektRodzaj.DokumentyKasowe) { Dock = DockStyle.Fill };
+                    okno.Controls.Add(lista);
+                    okno.Show();
+                    ((BarItem)typeof(Detektyw.Kasowe.UC_Kasowe).GetField("ttbDrukuj", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(lista)).PerformClick();
+                    Assert.Equal(0, d.PozostaleKroki);
+                }
+                Assert.Contains(podglad, t => t.Contains("Usunięcie"));
+            });
+        }
     }
 }

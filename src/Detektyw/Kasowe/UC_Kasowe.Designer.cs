@@ -50,6 +50,7 @@ namespace Detektyw.Kasowe
             this.frmBarManager = new DevExpress.XtraBars.BarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.bar3 = new DevExpress.XtraBars.Bar();
+            this.ttbDrukuj = new DevExpress.XtraBars.BarButtonItem();
             this.tblRekordow = new DevExpress.XtraBars.BarStaticItem();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
@@ -358,6 +359,7 @@ namespace Detektyw.Kasowe
             this.frmBarManager.Form = this;
             this.frmBarManager.Images = this.frmToolboxIkonki;
             this.frmBarManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.ttbDrukuj,
             this.tblRekordow});
             this.frmBarManager.MaxItemId = 4;
             this.frmBarManager.StatusBar = this.bar3;
@@ -368,8 +370,19 @@ namespace Detektyw.Kasowe
             this.bar1.DockCol = 0;
             this.bar1.DockRow = 0;
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.ttbDrukuj)});
             this.bar1.OptionsBar.DrawDragBorder = false;
             this.bar1.Text = "Tools";
+            // 
+            // ttbDrukuj
+            // 
+            this.ttbDrukuj.Caption = "Drukuj";
+            this.ttbDrukuj.Id = 3;
+            this.ttbDrukuj.ImageIndex = 0;
+            this.ttbDrukuj.Name = "ttbDrukuj";
+            this.ttbDrukuj.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
+            this.ttbDrukuj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ttbDrukuj_ItemClick);
             // 
             // bar3
             // 
@@ -488,6 +501,7 @@ namespace Detektyw.Kasowe
         private DevExpress.XtraBars.BarManager frmBarManager;
         private DevExpress.XtraBars.Bar bar1;
         private DevExpress.XtraBars.Bar bar3;
+        private DevExpress.XtraBars.BarButtonItem ttbDrukuj;
         private DevExpress.XtraBars.BarStaticItem tblRekordow;
         private DevExpress.XtraBars.BarDockControl barDockControlTop;
         private DevExpress.XtraBars.BarDockControl barDockControlBottom;

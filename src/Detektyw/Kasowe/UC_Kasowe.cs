@@ -267,6 +267,13 @@ namespace Detektyw.Kasowe
             Eksport(grcGrid, false);
         }
 
+        private void ttbDrukuj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            // Printing goes through a report built for the document kind, not through the grid on
+            // screen.
+            new Detektyw.Raport.Cl_Raport(vrcObiektRodzaj).Drukuj();
+        }
+
         private void AktualizujIloscRekordow()
         {
             tblRekordow.Caption = "Rekordów: " + ZwrocIloscRekordow().ToString();
