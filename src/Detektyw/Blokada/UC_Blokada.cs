@@ -283,12 +283,11 @@ namespace Detektyw.Blokada
                 if (vrpNast)
                 {
                     vrlDataOd = vrlRow.bz_datamodyfikacji;
-                    // The row used is the last one Select returns in table order, so the result
-                    // depends on how the loaded rows are ordered.
+                    // The rows are loaded oldest first, so the next change is the first later one.
                     rows = this.dS_Blokada.zzs_det_BlokadaOkresuZmianaPobierz.Select("bz_id > " + vrlRow.bz_id);
                     if (rows.Length > 0)
                     {
-                        vrlDataDo = ((DS_Blokada.zzs_det_BlokadaOkresuZmianaPobierzRow)rows[rows.Length - 1]).bz_datamodyfikacji;
+                        vrlDataDo = ((DS_Blokada.zzs_det_BlokadaOkresuZmianaPobierzRow)rows[0]).bz_datamodyfikacji;
                     }
                     else
                     {
