@@ -64,6 +64,9 @@ namespace Detektyw.Tests
             System.Configuration.ConfigurationManager.RefreshSection("connectionStrings");
             System.Configuration.ConfigurationManager.RefreshSection("applicationSettings/Detektyw.Properties.Settings");
             Properties.Settings.Default.Reload();
+            // Mono keeps the config it loaded first (the test assembly's), so the typed DataSets'
+            // connection (Properties.Settings) is given the chosen company here.
+            if (ciag != null) Properties.Settings.Default["elmeTiaConnectionString"] = ciag;
             Cl_Wspolna.vrsCiagPolaczenia = ciag ?? "";
         }
 

@@ -2,24 +2,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Detektyw.Drukowanie;
-using Detektyw.Kontrahent.FormaPlatnosci;
-using Detektyw.Kontrahent.GrupaCen;
-using Detektyw.Kontrahent.Kraj;
-using Detektyw.Kontrahent.Miejscowosc;
-using Detektyw.Kontrahent.Powiat;
-using Detektyw.Kontrahent.Pracownik;
-using Detektyw.Kontrahent.PrzyczynaUsun;
-using Detektyw.Kontrahent.Rabat;
-using Detektyw.Kontrahent.RachBankowy;
-using Detektyw.Kontrahent.Stanowisko;
-using Detektyw.Kontrahent.Woj;
-using Detektyw.Opiekun;
-using Detektyw.RejestrOperacji;
-using Detektyw.Rozrachunek;
-using Detektyw.WersjeProgramu.CoNowego;
-using Detektyw.WersjeProgramu.SledzenieBledow;
-using Detektyw_Sync_Light;
 
 namespace Detektyw.Kontrahent
 {

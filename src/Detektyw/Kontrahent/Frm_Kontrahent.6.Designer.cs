@@ -2,7 +2,6 @@ namespace Detektyw.Kontrahent {
     using System.ComponentModel;
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraLayout.Utils;
 
 
     public partial class Frm_Kontrahent : DevExpress.XtraEditors.XtraForm {

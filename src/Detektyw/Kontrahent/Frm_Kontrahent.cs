@@ -2,10 +2,6 @@ using System;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Controls;
-using DevExpress.XtraLayout.Utils;
 
 namespace Detektyw.Kontrahent
 {
