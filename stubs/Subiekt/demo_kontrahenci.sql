@@ -42,33 +42,37 @@ CREATE TABLE IF NOT EXISTS adr_Email (am_Id serial PRIMARY KEY, am_IdAdres int N
 CREATE TABLE IF NOT EXISTS tel__Ewid (tel_Id serial PRIMARY KEY, tel_IdAdresu int NOT NULL, tel_Nazwa varchar(50), tel_Numer varchar(35),
     tel_Faks boolean DEFAULT false, tel_Podstawowy boolean DEFAULT false, tel_Rodzaj int);
 CREATE TABLE IF NOT EXISTS ba__Bank (ba_Id int PRIMARY KEY, ba_Nazwa varchar(100));
-CREATE TABLE IF NOT EXISTS rb__RachBankowy (rb_Id serial PRIMARY KEY, rb_TypObiektu int NOT NULL, rb_IdObiektu int NOT NULL, rb_IdBank int,
-    rb_Numer varchar(50), rb_IBAN boolean DEFAULT false, rb_Podstawowy boolean DEFAULT false);
+CREATE TABLE IF NOT EXISTS rb__RachBankowy (rb_Id int PRIMARY KEY);
+ALTER TABLE rb__RachBankowy ADD COLUMN IF NOT EXISTS rb_TypObiektu int, ADD COLUMN IF NOT EXISTS rb_IdObiektu int, ADD COLUMN IF NOT EXISTS rb_IdBank int,
+    ADD COLUMN IF NOT EXISTS rb_Numer varchar(50), ADD COLUMN IF NOT EXISTS rb_IBAN boolean DEFAULT false, ADD COLUMN IF NOT EXISTS rb_Podstawowy boolean DEFAULT false;
 CREATE TABLE IF NOT EXISTS kh_Pracownik (pk_Id serial PRIMARY KEY, pk_IdKh int NOT NULL, pk_Imie varchar(20), pk_Nazwisko varchar(51),
     pk_EMail varchar(255), pk_Telefon varchar(35), pk_TelKomorka varchar(35), pk_Stanowisko varchar(40), pk_Podstaw boolean DEFAULT false);
 CREATE TABLE IF NOT EXISTS sl_CechaKh (ckh_Id int PRIMARY KEY, ckh_Nazwa varchar(50));
 CREATE TABLE IF NOT EXISTS kh_CechaKh (ck_Id serial PRIMARY KEY, ck_IdKh int NOT NULL, ck_IdCecha int NOT NULL);
 CREATE TABLE IF NOT EXISTS sl_GrupaKh (grk_Id int PRIMARY KEY, grk_Nazwa varchar(50));
 CREATE TABLE IF NOT EXISTS sl_FormaPlatnosci (fp_Id int PRIMARY KEY, fp_Nazwa varchar(50));
-CREATE TABLE IF NOT EXISTS sl_Rabat (rt_Id int PRIMARY KEY, rt_Nazwa varchar(50));
+-- The contractors' SQL names the discount rt_Id/rt_Nazwa, the goods' rb_Id/rb_Nazwa: each file adds its own.
+CREATE TABLE IF NOT EXISTS sl_Rabat ();
+ALTER TABLE sl_Rabat ADD COLUMN IF NOT EXISTS rt_Id int, ADD COLUMN IF NOT EXISTS rt_Nazwa varchar(50);
 CREATE TABLE IF NOT EXISTS sl_PoziomCen (pc_Id int PRIMARY KEY, pc_Nazwa varchar(50));
 CREATE TABLE IF NOT EXISTS sl_CrmRegion (reg_Id int PRIMARY KEY, reg_Nazwa varchar(50));
 CREATE TABLE IF NOT EXISTS sl_CrmBranza (br_Id int PRIMARY KEY, br_Nazwa varchar(50));
 CREATE TABLE IF NOT EXISTS sl_CrmZrodloPozyskania (zp_Id int PRIMARY KEY, zp_Nazwa varchar(50));
 CREATE TABLE IF NOT EXISTS sl_RodzajKontaktu (rk_Id int PRIMARY KEY, rk_Nazwa varchar(50));
 CREATE TABLE IF NOT EXISTS sl_Wojewodztwo (woj_Id int PRIMARY KEY, woj_Nazwa varchar(50));
-CREATE TABLE IF NOT EXISTS sl_Panstwo (pa_Id int PRIMARY KEY, pa_Nazwa varchar(50));
+CREATE TABLE IF NOT EXISTS sl_Panstwo (pa_Id int PRIMARY KEY);
+ALTER TABLE sl_Panstwo ADD COLUMN IF NOT EXISTS pa_Nazwa varchar(50);
 
 INSERT INTO sl_GrupaKh VALUES (1, 'Hurt'), (2, 'Detal') ON CONFLICT DO NOTHING;
 INSERT INTO sl_FormaPlatnosci VALUES (1, 'Gotówka'), (2, 'Przelew 14 dni'), (3, 'Przelew 30 dni') ON CONFLICT DO NOTHING;
-INSERT INTO sl_Rabat VALUES (1, 'Stały 5%') ON CONFLICT DO NOTHING;
+INSERT INTO sl_Rabat (rt_Id, rt_Nazwa) VALUES (1, 'Stały 5%');
 INSERT INTO sl_PoziomCen VALUES (1, 'Detaliczna'), (2, 'Hurtowa') ON CONFLICT DO NOTHING;
 INSERT INTO sl_CrmRegion VALUES (1, 'Mazowsze') ON CONFLICT DO NOTHING;
 INSERT INTO sl_CrmBranza VALUES (1, 'Budownictwo'), (2, 'Handel') ON CONFLICT DO NOTHING;
 INSERT INTO sl_CrmZrodloPozyskania VALUES (1, 'Polecenie') ON CONFLICT DO NOTHING;
 INSERT INTO sl_RodzajKontaktu VALUES (1, 'Telefon'), (2, 'E-mail') ON CONFLICT DO NOTHING;
 INSERT INTO sl_Wojewodztwo VALUES (7, 'mazowieckie'), (12, 'małopolskie') ON CONFLICT DO NOTHING;
-INSERT INTO sl_Panstwo VALUES (1, 'Polska') ON CONFLICT DO NOTHING;
+INSERT INTO sl_Panstwo (pa_Id, pa_Nazwa) VALUES (1, 'Polska') ON CONFLICT (pa_Id) DO UPDATE SET pa_Nazwa = excluded.pa_Nazwa;
 INSERT INTO sl_CechaKh VALUES (1, 'VIP'), (2, 'Eksport') ON CONFLICT DO NOTHING;
 INSERT INTO ba__Bank VALUES (1, 'PKO BP'), (2, 'mBank') ON CONFLICT DO NOTHING;
 
@@ -86,8 +90,8 @@ INSERT INTO adr_Email (am_IdAdres, am_Email, am_Rodzaj, am_Podstawowy)
 SELECT adr_Id, 'biuro@budmax.pl', 1, true FROM adr__Ewid WHERE adr_IdObiektu = 1 AND adr_TypAdresu = 1;
 INSERT INTO tel__Ewid (tel_IdAdresu, tel_Nazwa, tel_Numer, tel_Podstawowy, tel_Rodzaj)
 SELECT adr_Id, 'Biuro', '22 100 20 30', true, 1 FROM adr__Ewid WHERE adr_IdObiektu = 1 AND adr_TypAdresu = 1;
-INSERT INTO rb__RachBankowy (rb_TypObiektu, rb_IdObiektu, rb_IdBank, rb_Numer, rb_IBAN, rb_Podstawowy)
-VALUES (1, 1, 1, '11 1020 1000 0000 0000 0000 0001', true, true);
+INSERT INTO rb__RachBankowy (rb_Id, rb_TypObiektu, rb_IdObiektu, rb_IdBank, rb_Numer, rb_IBAN, rb_Podstawowy)
+VALUES (11, 1, 1, 1, '11 1020 1000 0000 0000 0000 0001', true, true);
 INSERT INTO kh_Pracownik (pk_IdKh, pk_Imie, pk_Nazwisko, pk_EMail, pk_Telefon, pk_Stanowisko, pk_Podstaw)
 VALUES (1, 'Adam', 'Budny', 'adam@budmax.pl', '22 100 20 31', 'Zaopatrzeniowiec', true);
 INSERT INTO kh_CechaKh (ck_IdKh, ck_IdCecha) VALUES (1, 1);

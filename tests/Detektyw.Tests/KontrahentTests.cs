@@ -114,7 +114,7 @@ namespace Detektyw.Tests
                     Assert.Equal(1, lista.ZwrocIloscRekordow());
                     Assert.Equal("BUDMAX", widok.GetRowCellValue(0, "kz_kh_Symbol"));
                     Assert.Equal("Zmieniono", widok.GetRowCellValue(0, "kz_typzmiana"));
-                    Assert.Equal(Color.Green, widok.DrawnAppearance(0, widok.Columns["kz_typzmiana"]).BackColor);
+                    Assert.Equal(Color.Green, widok.RowCellAppearance(0, widok.Columns["kz_typzmiana"]).BackColor);
 
                     // The date filter: from 14 days back shows the older change too.
                     Pole<DateEdit>(lista, "frdatDataOd").DateTime = DateTime.Today.AddDays(-14);

@@ -36,7 +36,11 @@ namespace Detektyw.Tests
             mono_runtime_set_main_args(1, new[] { exe });
             // OpenExeConfiguration wants the exe to exist; the program builds as a library for now.
             if (!File.Exists(exe)) File.Copy(Path.Combine(Katalog, "valvaNo - Detektyw.dll"), exe);
-            AppDomain.CurrentDomain.SetData("APP_CONFIG_FILE", PlikConfig);
+            // The test process's own config file (read by ConfigurationManager and the settings)
+            // becomes a link to the program's, as the program reads one file for both.
+            string wlasny = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            File.Delete(wlasny);
+            Process.Start("ln", "-s \"" + PlikConfig + "\" \"" + wlasny + "\"").WaitForExit();
         }
 
         public static string CiagPolaczenia(string baza) =>
@@ -61,13 +65,20 @@ namespace Detektyw.Tests
             if (!start)
                 tekst = tekst.Replace("<value>True</value>", "<value>False</value>");
             File.WriteAllText(PlikConfig, tekst);
-            System.Configuration.ConfigurationManager.RefreshSection("connectionStrings");
-            System.Configuration.ConfigurationManager.RefreshSection("applicationSettings/Detektyw.Properties.Settings");
-            Properties.Settings.Default.Reload();
-            // Mono keeps the config it loaded first (the test assembly's), so the typed DataSets'
-            // connection (Properties.Settings) is given the chosen company here.
-            if (ciag != null) Properties.Settings.Default["elmeTiaConnectionString"] = ciag;
+            OdswiezKonfiguracje();
             Cl_Wspolna.vrsCiagPolaczenia = ciag ?? "";
+        }
+
+        /// <summary>
+        /// The program reads its config once per start; a test rewrites it, so Mono's cached copy is
+        /// dropped (its RefreshSection keeps the old one).
+        /// </summary>
+        public static void OdswiezKonfiguracje()
+        {
+            const System.Reflection.BindingFlags prywatne = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance;
+            object system = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", prywatne).GetValue(null);
+            system.GetType().GetField("cfg", prywatne).SetValue(system, null);
+            Properties.Settings.Default.Reload();
         }
 
         /// <summary>Loads the demo company afresh; with scripts, installs the program's scripts as Frm_Start2 does.</summary>
