@@ -412,6 +412,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int LevelIndent { get; set; }
         public int DetailVerticalIndent { get; set; }
 
-        internal override bool Editable { get { return OptionsBehavior.Editable; } }
+        internal override bool Editable { get { return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly; } }
     }
 }

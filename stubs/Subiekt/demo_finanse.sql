@@ -30,10 +30,11 @@ CREATE TABLE IF NOT EXISTS pd_Wspolnik (
 );
 INSERT INTO pd_Wspolnik (pw_Id, pw_Nazwisko, pw_Imie, pw_NIP) VALUES (801, 'Mazur', 'Tomasz', '888-111-22-33') ON CONFLICT DO NOTHING;
 
-CREATE TABLE rb__RachBankowy (
-    rb_Id int PRIMARY KEY, rb_Nazwa varchar(50) NOT NULL, rb_Numer varchar(50) NOT NULL, rb_Bank varchar(50) NOT NULL, rb_IdWaluty char(3)
-);
-INSERT INTO rb__RachBankowy VALUES
+-- The company's own accounts; the contractors' accounts (demo_kontrahenci.sql) share the table.
+CREATE TABLE IF NOT EXISTS rb__RachBankowy (rb_Id int PRIMARY KEY);
+ALTER TABLE rb__RachBankowy ADD COLUMN IF NOT EXISTS rb_Nazwa varchar(50), ADD COLUMN IF NOT EXISTS rb_Numer varchar(50),
+    ADD COLUMN IF NOT EXISTS rb_Bank varchar(50), ADD COLUMN IF NOT EXISTS rb_IdWaluty char(3);
+INSERT INTO rb__RachBankowy (rb_Id, rb_Nazwa, rb_Numer, rb_Bank, rb_IdWaluty) VALUES
     (1, 'Rachunek główny', '12 1020 1026 0000 1102 0000 0001', 'PKO BP', 'PLN'),
     (2, 'Rachunek pomocniczy', '34 1140 2004 0000 3202 0000 0002', 'mBank', NULL);
 

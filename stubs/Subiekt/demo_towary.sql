@@ -1,19 +1,21 @@
 -- Stand-in for the host's goods (its company database): goods, their prices, barcodes, extra
 -- units, set components and features with the dictionaries they name; only the columns the
 -- program's SQL reads. Loaded by load.sh after demo.sql.
-CREATE TABLE sl_StawkaVAT (vat_Id int PRIMARY KEY, vat_Nazwa varchar(50));
+CREATE TABLE IF NOT EXISTS sl_StawkaVAT (vat_Id int PRIMARY KEY, vat_Nazwa varchar(50));
 INSERT INTO sl_StawkaVAT VALUES (1, '23%'), (2, '8%'), (3, '5%');
 CREATE TABLE sl_GrupaTw (grt_Id int PRIMARY KEY, grt_Nazwa varchar(50));
 INSERT INTO sl_GrupaTw VALUES (1, 'Podstawowa'), (2, 'Narzędzia');
 CREATE TABLE sl_CechaTw (ctw_Id int PRIMARY KEY, ctw_Nazwa varchar(50));
 INSERT INTO sl_CechaTw VALUES (1, 'Promocja'), (2, 'Nowość'), (3, 'Wyprzedaż');
-CREATE TABLE sl_Rabat (rb_Id int PRIMARY KEY, rb_Nazwa varchar(50));
-INSERT INTO sl_Rabat VALUES (1, 'Rabat stały 5%');
-CREATE TABLE sl_Panstwo (pa_Id int PRIMARY KEY, pa_KodPanstwaUE varchar(3));
-INSERT INTO sl_Panstwo VALUES (1, 'PL'), (2, 'DE');
+CREATE TABLE IF NOT EXISTS sl_Rabat ();
+ALTER TABLE sl_Rabat ADD COLUMN IF NOT EXISTS rb_Id int, ADD COLUMN IF NOT EXISTS rb_Nazwa varchar(50);
+INSERT INTO sl_Rabat (rb_Id, rb_Nazwa) VALUES (1, 'Rabat stały 5%');
+CREATE TABLE IF NOT EXISTS sl_Panstwo (pa_Id int PRIMARY KEY);
+ALTER TABLE sl_Panstwo ADD COLUMN IF NOT EXISTS pa_KodPanstwaUE varchar(3);
+INSERT INTO sl_Panstwo (pa_Id, pa_KodPanstwaUE) VALUES (1, 'PL'), (2, 'DE') ON CONFLICT (pa_Id) DO UPDATE SET pa_KodPanstwaUE = excluded.pa_KodPanstwaUE;
 
 -- Kinds (tw_Rodzaj): 1 good, 2 service, 8 set.
-CREATE TABLE tw__Towar (
+CREATE TABLE IF NOT EXISTS tw__Towar (
     tw_Id int PRIMARY KEY, tw_Rodzaj int NOT NULL DEFAULT 1, tw_Symbol varchar(20), tw_Nazwa varchar(50), tw_Opis varchar(255),
     tw_IdVatSp int, tw_IdVatZak int, tw_JakPrzySp boolean DEFAULT true, tw_PKWiU varchar(20), tw_SWW varchar(20),
     tw_UrzNazwa varchar(50), tw_PLU int, tw_PodstKodKresk varchar(20), tw_CenaOtwarta boolean DEFAULT false, tw_WagaEtykiet boolean DEFAULT false,
@@ -41,7 +43,7 @@ INSERT INTO tw_Cena VALUES
     (2, 2, 12, 14.76, 4, 50, 33.33, 10, 12.30, 2, 25, 20, NULL, NULL, NULL, NULL, NULL),
     (3, 3, 50, 61.50, 12, 31.58, 24, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL);
 -- Names of the price levels.
-CREATE TABLE tw_Parametr (twp_Id int PRIMARY KEY, twp_NazwaCeny1 varchar(20), twp_NazwaCeny2 varchar(20), twp_NazwaCeny3 varchar(20));
+CREATE TABLE IF NOT EXISTS tw_Parametr (twp_Id int PRIMARY KEY, twp_NazwaCeny1 varchar(20), twp_NazwaCeny2 varchar(20), twp_NazwaCeny3 varchar(20));
 INSERT INTO tw_Parametr VALUES (1, 'Detaliczna', 'Hurtowa', 'Specjalna');
 
 CREATE TABLE tw_KodKreskowy (kk_Id int PRIMARY KEY, kk_IdTowar int NOT NULL, kk_Kod varchar(20));
