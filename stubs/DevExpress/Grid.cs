@@ -344,6 +344,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumnCollection Columns { get; }
 
         public event EventHandler DoubleClick;
+        public event MouseEventHandler MouseUp;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
 
         // A view shows in its grid's table only as the grid's main view (a level template names the
@@ -357,6 +358,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (hooked != null)
             {
                 hooked.DoubleClick -= TableDoubleClick;
+                hooked.MouseUp -= TableMouseUp;
                 hooked.CurrentCellChanged -= TableCurrentCellChanged;
                 hooked.DataBindingComplete -= TableBindingComplete;
             }
@@ -364,12 +366,15 @@ namespace DevExpress.XtraGrid.Views.Base
             if (hooked != null)
             {
                 hooked.DoubleClick += TableDoubleClick;
+                hooked.MouseUp += TableMouseUp;
                 hooked.CurrentCellChanged += TableCurrentCellChanged;
                 hooked.DataBindingComplete += TableBindingComplete;
             }
         }
 
         private void TableDoubleClick(object sender, EventArgs e) { DoubleClick?.Invoke(this, e); }
+
+        private void TableMouseUp(object sender, MouseEventArgs e) { MouseUp?.Invoke(this, e); }
 
         private void TableCurrentCellChanged(object sender, EventArgs e) { CheckFocusedRow(); }
 

@@ -1,0 +1,101 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraNavBar;
+using Detektyw.Blokada;
+using Detektyw.Dokumenty;
+using elmeTia;
+using Xunit;
+
+namespace Detektyw.Tests
+{
+    // The main window behind the licence (issue 5's list and drill-down, issue 8): the start
+    // sequence of its Load has run, and the test uses the window's own menus and handlers.
+    public class GlownaTests
+    {
+        private const BindingFlags Prywatne = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        private static T Pole<T>(object o, string nazwa) => (T)o.GetType().GetField(nazwa, Prywatne).GetValue(o);
+
+        private static Frm_Glowna Glowna(string licencja)
+        {
+            for (int i = 0; i < 7; i++) Cl_Wspolna.vrsLicencjaAktywnosc[i] = licencja[i] == '1';
+            Frm_Glowna okno = new Frm_Glowna();
+            okno.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), okno, "Frm_Glowna_Load");
+            okno.GetType().GetMethod("KontrolaLicencji", Prywatne).Invoke(okno, null);
+            okno.Show();
+            return okno;
+        }
+
+        [Fact]
+        public void Blokada_ListaZmianIDokumentyMiedzyZmianamiBlokady()
+        {
+            Srodowisko.Ui(() =>
+            {
+                Srodowisko.ZaladujFirme();
+                Srodowisko.Konfiguracja(false, Srodowisko.CiagFirmy);
+                Cl_Wspolna.vrsIloscDniBlokada = 7;
+                Cl_Wspolna.vrsIloscDniHandlowe = 7;
+                // Two moves of the lock, a trade document changed between them and one after.
+                Srodowisko.Skalar("update pd_Blokada set bl_BlokadaSubiekt = '2026-10-31'");
+                Thread.Sleep(1100);
+                Srodowisko.Skalar("update dok__Dokument set dok_Uwagi = 'Między blokadami' where dok_Id = 1");
+                Thread.Sleep(1100);
+                Srodowisko.Skalar("update pd_Blokada set bl_BlokadaRew = '2026-10-31'");
+                Thread.Sleep(1100);
+                Srodowisko.Skalar("update dok__Dokument set dok_Uwagi = 'Po blokadzie' where dok_Id = 3");
+                string miedzy = Convert.ToString(Srodowisko.Skalar("select dok_NrPelny from dok__Dokument where dok_Id = 1"));
+                string po = Convert.ToString(Srodowisko.Skalar("select dok_NrPelny from dok__Dokument where dok_Id = 3"));
+
+                using (Frm_Glowna okno = Glowna("1101111"))
+                {
+                    Pole<NavBarItem>(okno, "nviBlokadaOkresu").PerformClick();
+                    UC_Blokada blokada = (UC_Blokada)Pole<Control>(okno, "frmPanel").Controls[0];
+                    GridView zmiany = Pole<GridView>(blokada, "grvZmiany");
+                    Assert.Equal(2, zmiany.RowCount);
+                    Assert.Equal(new DateTime(2026, 9, 30), zmiany.GetRowCellValue(0, "bz_bl_BlokadaSubiekt"));
+                    Assert.Equal(new DateTime(2026, 10, 31), zmiany.GetRowCellValue(0, "bz_bl_BlokadaSubiektNowy"));
+                    Assert.Equal("Zmiana", zmiany.GetRowCellValue(1, "bz_typnazwa"));
+
+                    // From the first lock change to the next one: only the document changed between them.
+                    zmiany.FocusedRowHandle = 0;
+                    string tytul = okno.Text;
+                    Pole<BarItem>(blokada, "mciNHandlowe").PerformClick();
+                    UC_Dokument dokumenty = (UC_Dokument)Pole<Control>(okno, "frmPanel").Controls[0];
+                    Assert.Equal(tytul + " (dokumenty handlowe)", okno.Text);
+                    Assert.True(Pole<DateEdit>(dokumenty, "frdatDataOd").Properties.ReadOnly);
+                    string[] numery = Enumerable.Range(0, Pole<GridView>(dokumenty, "grvDokumenty").RowCount)
+                        .Select(r => Convert.ToString(Pole<GridView>(dokumenty, "grvDokumenty").GetRowCellValue(r, "dz_dok_NrPelny"))).ToArray();
+                    Assert.Contains(miedzy, numery);
+                    Assert.DoesNotContain(po, numery);
+                    okno.Hide();
+                }
+            });
+        }
+
+        [Fact]
+        public void Blokada_MenuBezDokumentowNielicencjonowanych()
+        {
+            Srodowisko.Ui(() =>
+            {
+                Srodowisko.ZaladujFirme();
+                Srodowisko.Konfiguracja(false, Srodowisko.CiagFirmy);
+                using (Frm_Glowna okno = Glowna("0101111"))
+                {
+                    Pole<NavBarItem>(okno, "nviBlokadaOkresu").PerformClick();
+                    UC_Blokada blokada = (UC_Blokada)Pole<Control>(okno, "frmPanel").Controls[0];
+                    Assert.Equal(BarItemVisibility.Never, Pole<BarItem>(blokada, "mciNHandlowe").Visibility);
+                    Assert.Equal(BarItemVisibility.Never, Pole<BarItem>(blokada, "mciPMagazynowe").Visibility);
+                    Assert.NotEqual(BarItemVisibility.Never, Pole<BarItem>(blokada, "mciNKasowe").Visibility);
+                    okno.Hide();
+                }
+            });
+        }
+    }
+}
