@@ -42,7 +42,7 @@ namespace Detektyw.Tests
                 Srodowisko.Konfiguracja(false, Srodowisko.CiagFirmy);
                 Cl_Wspolna.vrsIloscDniBlokada = 7;
                 Cl_Wspolna.vrsIloscDniHandlowe = 7;
-                // Two moves of the lock, a trade document changed between them and one after.
+                // Three moves of the lock, a trade document changed after the first and after the second.
                 Srodowisko.Skalar("update pd_Blokada set bl_BlokadaSubiekt = '2026-10-31'");
                 Thread.Sleep(1100);
                 Srodowisko.Skalar("update dok__Dokument set dok_Uwagi = 'Między blokadami' where dok_Id = 1");
@@ -50,6 +50,8 @@ namespace Detektyw.Tests
                 Srodowisko.Skalar("update pd_Blokada set bl_BlokadaRew = '2026-10-31'");
                 Thread.Sleep(1100);
                 Srodowisko.Skalar("update dok__Dokument set dok_Uwagi = 'Po blokadzie' where dok_Id = 3");
+                Thread.Sleep(1100);
+                Srodowisko.Skalar("update pd_Blokada set bl_BlokadaSubiekt = '2026-11-30'");
                 string miedzy = Convert.ToString(Srodowisko.Skalar("select dok_NrPelny from dok__Dokument where dok_Id = 1"));
                 string po = Convert.ToString(Srodowisko.Skalar("select dok_NrPelny from dok__Dokument where dok_Id = 3"));
 
@@ -58,10 +60,18 @@ namespace Detektyw.Tests
                     Pole<NavBarItem>(okno, "nviBlokadaOkresu").PerformClick();
                     UC_Blokada blokada = (UC_Blokada)Pole<Control>(okno, "frmPanel").Controls[0];
                     GridView zmiany = Pole<GridView>(blokada, "grvZmiany");
-                    Assert.Equal(2, zmiany.RowCount);
+                    Assert.Equal(3, zmiany.RowCount);
                     Assert.Equal(new DateTime(2026, 9, 30), zmiany.GetRowCellValue(0, "bz_bl_BlokadaSubiekt"));
                     Assert.Equal(new DateTime(2026, 10, 31), zmiany.GetRowCellValue(0, "bz_bl_BlokadaSubiektNowy"));
                     Assert.Equal("Zmiana", zmiany.GetRowCellValue(1, "bz_typnazwa"));
+
+                    // The date filter narrows the range; switched off, the last N days come back.
+                    Pole<DateEdit>(blokada, "frdatDataOd").DateTime = DateTime.Today.AddDays(-10);
+                    Pole<DateEdit>(blokada, "frdatDataDo").DateTime = DateTime.Today.AddDays(-1);
+                    Pole<Button>(blokada, "btnFiltrDataModyfikacji").PerformClick();
+                    Assert.Equal(0, zmiany.RowCount);
+                    Pole<Button>(blokada, "btnFiltrDataModyfikacji").PerformClick();
+                    Assert.Equal(3, zmiany.RowCount);
 
                     // From the first lock change to the next one: only the document changed between them.
                     zmiany.FocusedRowHandle = 0;
