@@ -685,7 +685,7 @@ namespace Detektyw {
 
 			// After settings close, the list reloads without touching triggers, because tracking
 			// may have been switched off.
-			Odswiez(false, false);
+			Odswiez(true, false);
 		}
 		#endregion
 

@@ -107,5 +107,71 @@ namespace Detektyw.Tests
                 }
             });
         }
+
+        [Fact]
+        public void Glowna_ModulyWgLicencjiOtwieraneWPaneluZBelkamiIZamkniecieZPytaniem()
+        {
+            Srodowisko.Ui(() =>
+            {
+                Srodowisko.ZaladujFirme();
+                Srodowisko.Konfiguracja(false, Srodowisko.CiagFirmy);
+                using (Dialogi d = new Dialogi())
+                using (Frm_Glowna okno = Glowna("1000001"))   // trade and warehouse documents, contractors
+                {
+                    Assert.True(Pole<NavBarItem>(okno, "nviDokumentyHandlowe").Visible);
+                    Assert.False(Pole<NavBarItem>(okno, "nviKasowe").Visible);
+                    Assert.False(Pole<NavBarItem>(okno, "nviCeny").Visible);
+                    Assert.Equal(BarItemVisibility.Never, Pole<BarItem>(okno, "mmiTowaryTowary").Visibility);
+                    Assert.Equal(BarItemVisibility.Never, Pole<BarItem>(okno, "mmpTowary").Visibility);
+                    Assert.NotEqual(BarItemVisibility.Never, Pole<BarItem>(okno, "mmiDokumentyHandlowe").Visibility);
+
+                    Pole<BarItem>(okno, "mmiDokumentyHandlowe").PerformClick();
+                    Control panel = Pole<Control>(okno, "frmPanel");
+                    UC_Dokument handlowe = (UC_Dokument)panel.Controls[0];
+                    Assert.Equal(Cl_Wspolna.vrsProgramNazwa + " 1.2.1 - " + handlowe.ModulNazwa, okno.Text);
+                    ToolStrip gora = Dialogi.Wszystkie(okno).OfType<ToolStrip>().First(t => t.Name == "NarzedziaGora");
+                    Assert.Contains(gora.Items.Cast<ToolStripItem>(), p => p.Text == "Drukuj");   // the screen's bar merged into the window's
+
+                    Pole<NavBarItem>(okno, "nviDokumentyHandlowe").PerformClick();            // the shown one again: nothing happens
+                    Assert.Same(handlowe, panel.Controls[0]);
+
+                    okno.Close();                                                            // "Nie": the window stays
+                    Assert.Equal(new[] { "Czy na pewno chcesz zakończyć pracę programu?" }, d.Komunikaty);
+                    Assert.True(okno.Visible);
+                    okno.Hide();
+                }
+            });
+        }
+
+        [Fact]
+        public void Glowna_UstawieniaZapisujaIloscDniAOProgramiePokazujeWersje()
+        {
+            Srodowisko.Ui(() =>
+            {
+                Srodowisko.ZaladujFirme();
+                Srodowisko.Konfiguracja(false, Srodowisko.CiagFirmy);
+                Cl_Wspolna.vrgParametr = new elmeTia.Administracja.Cl_Parametr();
+                Cl_Wspolna.vrgParametr.Zaladuj();
+                string[] oProgramie = null;
+                using (Dialogi d = new Dialogi()
+                    .Gdy<Detektyw.Administracja.Frm_Ustawienia>(f =>
+                    {
+                        Dialogi.Pole<NumericUpDown>(f, "numpa_iloscDniCeny").Value = 30;
+                        Dialogi.Kliknij(f, "btnZapisz");
+                    })
+                    .Gdy<Frm_Program>(f => { oProgramie = new[] { "lblNazwa", "lblWersja" }.Select(n => Dialogi.Pole<Control>(f, n).Text).ToArray(); f.Close(); }))
+                using (Frm_Glowna okno = Glowna("1101111"))
+                {
+                    Pole<NavBarItem>(okno, "nviCeny").PerformClick();
+                    Pole<BarItem>(okno, "mmiAdministracjaUstawienia").PerformClick();   // closing it reloads the day counts and the list
+                    Assert.Equal(30, Cl_Wspolna.vrsIloscDniTowarCena);
+                    Assert.Equal("30", Convert.ToString(new elmeTia.Administracja.Cl_Parametr(0, "pa_iloscDniCeny").Wartosc));
+                    Pole<BarItem>(okno, "mmiInformacjeOProgramie").PerformClick();
+                    Assert.Equal(0, d.PozostaleKroki);
+                    okno.Hide();
+                }
+                Assert.Equal(new[] { Cl_Wspolna.vrsProgramNazwa, "Wersja 1.2.1" }, oProgramie);
+            });
+        }
     }
 }
