@@ -173,5 +173,43 @@ namespace Detektyw.Tests
                 Assert.Equal(new[] { Cl_Wspolna.vrsProgramNazwa, "Wersja 1.2.1" }, oProgramie);
             });
         }
+
+        private static string Stan(string trigger) =>
+            Convert.ToString(Srodowisko.Skalar("select tgenabled from pg_trigger where tgname = lower('" + trigger + "')"));
+
+        [Fact]
+        public void Glowna_TriggeryWgLicencjiSledzenieWylaczoneIZmianaStruktury()
+        {
+            Srodowisko.Ui(() =>
+            {
+                Srodowisko.ZaladujFirme();
+                Srodowisko.Konfiguracja(false, Srodowisko.CiagFirmy);
+                Cl_Wspolna.vrgParametr = new elmeTia.Administracja.Cl_Parametr();
+                Cl_Wspolna.vrgParametr.Zaladuj();
+                using (Dialogi d = new Dialogi())
+                using (Frm_Glowna okno = Glowna("1011111"))   // cash and bank not licensed
+                {
+                    MethodInfo triggery = okno.GetType().GetMethod("SprawdzTriggeryModulow", Prywatne);
+                    triggery.Invoke(okno, new object[] { true });
+                    Assert.Equal("D", Stan("zzw_det_nzFinanseUpdate"));
+                    Assert.Equal("D", Stan("zzw_det_insBlokadaDKDelete"));
+                    Assert.Equal("O", Stan("zzw_det_dokDokumentUpdate"));
+                    Assert.Equal("O", Stan("zzw_det_insBlokadaKHInsert"));
+
+                    // Tracking switched off: a message, and no trigger is touched.
+                    Cl_Wspolna.vrgParametr.Dodaj(new elmeTia.Administracja.Cl_Parametr(0, "pa_sledzenieWlaczone", false, "CzySledzenieZmianWlaczone"));
+                    Cl_Wspolna.vrsLicencjaAktywnosc[1] = true;
+                    triggery.Invoke(okno, new object[] { true });
+                    Assert.Equal("D", Stan("zzw_det_nzFinanseUpdate"));
+                    Assert.StartsWith("Śledzenie zmian jest wyłączone.", d.Komunikaty.Single());
+
+                    // The host's table changed since the triggers were installed: the company has to be chosen again.
+                    Srodowisko.Skalar("alter table nz__Finanse add column nzf_Nowa int");
+                    okno.GetType().GetMethod("SprawdzTriggery", Prywatne).Invoke(okno, null);
+                    Assert.StartsWith("Struktura bazy się zmieniła. Aby móc rejestrować zmiany w dokumentach kasowych i operacjach bankowych", d.Komunikaty.Last());
+                    okno.Hide();
+                }
+            });
+        }
     }
 }
