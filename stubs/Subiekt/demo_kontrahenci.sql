@@ -91,3 +91,12 @@ VALUES (1, 1, 1, '11 1020 1000 0000 0000 0000 0001', true, true);
 INSERT INTO kh_Pracownik (pk_IdKh, pk_Imie, pk_Nazwisko, pk_EMail, pk_Telefon, pk_Stanowisko, pk_Podstaw)
 VALUES (1, 'Adam', 'Budny', 'adam@budmax.pl', '22 100 20 31', 'Zaopatrzeniowiec', true);
 INSERT INTO kh_CechaKh (ck_IdKh, ck_IdCecha) VALUES (1, 1);
+
+-- Special dispatches of contractors (Db_Nadanie reads the pending ones, StatusWykonania null or 0).
+CREATE TABLE IF NOT EXISTS SpecjalneNadania (RowID uuid PRIMARY KEY, KA_RowID uuid NOT NULL, NP_NazwaP varchar(100), NP_NazwaN varchar(100), StatusWykonania int);
+INSERT INTO SpecjalneNadania VALUES
+    ('00000000-0000-0000-0000-000000000002', '11111111-1111-1111-1111-111111111111', 'Paczka', 'Kurier', 0),
+    ('00000000-0000-0000-0000-000000000001', '11111111-1111-1111-1111-111111111111', 'List', NULL, NULL),
+    ('00000000-0000-0000-0000-000000000003', '11111111-1111-1111-1111-111111111111', 'Paleta', 'Spedycja', 1),
+    ('00000000-0000-0000-0000-000000000004', '22222222-2222-2222-2222-222222222222', 'Zwrot', 'Poczta', 0)
+ON CONFLICT DO NOTHING;

@@ -125,5 +125,26 @@ namespace Detektyw.Tests
                 }
             });
         }
+
+        [Fact]
+        public void Nadania_ZwracaOczekujaceNadaniaKontrahentaWKolejnosciIPokazujeBladOdczytu()
+        {
+            Srodowisko.Ui(() =>
+            {
+                Przygotuj();
+                Detektyw.Sys.Dm_Detektyw.Db_ConnectionSqlSec = new System.Configuration.ConnectionStringSettings("Detektyw.Sys.Db_ConnectionSqlSec", Srodowisko.CiagFirmy);
+                Detektyw.Sys.Inicjalizacja._Dl_Nadanie = new Dl_Nadanie.Tt_Nadanie { KA_RowID = new Guid("11111111-1111-1111-1111-111111111111") };
+                Assert.Equal(new[] { "List/", "Paczka/Kurier" }, new Dl_Nadanie().lista.Select(n => n.NP_NazwaP + "/" + n.NP_NazwaN));
+                Detektyw.Sys.Inicjalizacja._Dl_Nadanie = new Dl_Nadanie.Tt_Nadanie { KA_RowID = Guid.NewGuid() };
+                Assert.Empty(new Dl_Nadanie().lista);
+
+                Detektyw.Sys.Dm_Detektyw.Db_ConnectionSqlSec = new System.Configuration.ConnectionStringSettings("Detektyw.Sys.Db_ConnectionSqlSec", Srodowisko.CiagPolaczenia(Srodowisko.InnaBaza));
+                using (Dialogi d = new Dialogi())
+                {
+                    Assert.Empty(new Dl_Nadanie().lista);
+                    Assert.Contains("specjalnenadania", Assert.Single(d.Komunikaty).ToLowerInvariant());
+                }
+            });
+        }
     }
 }

@@ -1,6 +1,5 @@
 using Detektyw.Sys;
 using Detektyw.Sys.Core;
-using Detektyw.Sys.Core.Enums;
 using System;
 using System.Collections.Generic;
 
