@@ -146,5 +146,33 @@ namespace Detektyw.Tests
                 }
             });
         }
+
+        [Fact]
+        public void Szczegoly_PokazujaStareINoweWartosciIZaznaczajaZmiany()
+        {
+            Srodowisko.Ui(() =>
+            {
+                Przygotuj();
+                EdytujJakHost();
+                string[] teksty = null;
+                bool[] czerwone = null;
+                using (Dialogi d = new Dialogi().Gdy<Frm_Kontrahent>(f =>
+                {
+                    teksty = new[] { "lblSymbolP", "lblSymbolN", "lblNazwaP", "lblNazwaN", "lblNIPP", "lblNIPN", "lblAdresUlicaP", "lblAdresUlicaN",
+                        "lblFormaPNazwaP", "lblFormaPNazwaN", "lblGrupaNazwaP", "lblGrupaNazwaN", "lblZmienil" }
+                        .Select(n => Pole<LabelControl>(f, n).Text).ToArray();
+                    czerwone = new[] { "lblNIPN", "lblGrupaNazwaN" }.Select(n => Pole<LabelControl>(f, n).ForeColor == Color.Red).ToArray();
+                    f.Close();
+                }))
+                using (Frm_Kontrahent okno = new Frm_Kontrahent(1))
+                {
+                    okno.ShowDialog();
+                    Assert.Empty(d.Komunikaty);
+                }
+                Assert.Equal(new[] { "BUDMAX", "BUDMAX-PL", "Budmax", "Budmax Polska", "521-100-20-30", "521-100-20-99", "Budowlana", "Nowa",
+                    "Przelew 14 dni", "Przelew 30 dni", "Hurt", "Hurt", "Anna Nowak" }, teksty);
+                Assert.Equal(new[] { true, false }, czerwone);
+            });
+        }
     }
 }
