@@ -125,5 +125,54 @@ namespace Detektyw.Tests
                 }
             });
         }
+
+        [Fact]
+        public void Nadania_ZwracaOczekujaceNadaniaKontrahentaWKolejnosciIPokazujeBladOdczytu()
+        {
+            Srodowisko.Ui(() =>
+            {
+                Przygotuj();
+                Detektyw.Sys.Dm_Detektyw.Db_ConnectionSqlSec = new System.Configuration.ConnectionStringSettings("Detektyw.Sys.Db_ConnectionSqlSec", Srodowisko.CiagFirmy);
+                Detektyw.Sys.Inicjalizacja._Dl_Nadanie = new Dl_Nadanie.Tt_Nadanie { KA_RowID = new Guid("11111111-1111-1111-1111-111111111111") };
+                Assert.Equal(new[] { "List/", "Paczka/Kurier" }, new Dl_Nadanie().lista.Select(n => n.NP_NazwaP + "/" + n.NP_NazwaN));
+                Detektyw.Sys.Inicjalizacja._Dl_Nadanie = new Dl_Nadanie.Tt_Nadanie { KA_RowID = Guid.NewGuid() };
+                Assert.Empty(new Dl_Nadanie().lista);
+
+                Detektyw.Sys.Dm_Detektyw.Db_ConnectionSqlSec = new System.Configuration.ConnectionStringSettings("Detektyw.Sys.Db_ConnectionSqlSec", Srodowisko.CiagPolaczenia(Srodowisko.InnaBaza));
+                using (Dialogi d = new Dialogi())
+                {
+                    Assert.Empty(new Dl_Nadanie().lista);
+                    Assert.Contains("specjalnenadania", Assert.Single(d.Komunikaty).ToLowerInvariant());
+                }
+            });
+        }
+
+        [Fact]
+        public void Szczegoly_PokazujaStareINoweWartosciIZaznaczajaZmiany()
+        {
+            Srodowisko.Ui(() =>
+            {
+                Przygotuj();
+                EdytujJakHost();
+                string[] teksty = null;
+                bool[] czerwone = null;
+                using (Dialogi d = new Dialogi().Gdy<Frm_Kontrahent>(f =>
+                {
+                    teksty = new[] { "lblSymbolP", "lblSymbolN", "lblNazwaP", "lblNazwaN", "lblNIPP", "lblNIPN", "lblAdresUlicaP", "lblAdresUlicaN",
+                        "lblFormaPNazwaP", "lblFormaPNazwaN", "lblGrupaNazwaP", "lblGrupaNazwaN", "lblZmienil" }
+                        .Select(n => Pole<LabelControl>(f, n).Text).ToArray();
+                    czerwone = new[] { "lblNIPN", "lblGrupaNazwaN" }.Select(n => Pole<LabelControl>(f, n).ForeColor == Color.Red).ToArray();
+                    f.Close();
+                }))
+                using (Frm_Kontrahent okno = new Frm_Kontrahent(1))
+                {
+                    okno.ShowDialog();
+                    Assert.Empty(d.Komunikaty);
+                }
+                Assert.Equal(new[] { "BUDMAX", "BUDMAX-PL", "Budmax", "Budmax Polska", "521-100-20-30", "521-100-20-99", "Budowlana", "Nowa",
+                    "Przelew 14 dni", "Przelew 30 dni", "Hurt", "Hurt", "Anna Nowak" }, teksty);
+                Assert.Equal(new[] { true, false }, czerwone);
+            });
+        }
     }
 }
