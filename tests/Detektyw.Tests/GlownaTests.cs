@@ -84,6 +84,16 @@ namespace Detektyw.Tests
                         .Select(r => Convert.ToString(Pole<GridView>(dokumenty, "grvDokumenty").GetRowCellValue(r, "dz_dok_NrPelny"))).ToArray();
                     Assert.Contains(miedzy, numery);
                     Assert.DoesNotContain(po, numery);
+
+                    // From the previous lock change to the last one, for cash documents.
+                    Pole<NavBarItem>(okno, "nviBlokadaOkresu").PerformClick();
+                    blokada = (UC_Blokada)Pole<Control>(okno, "frmPanel").Controls[0];
+                    Pole<GridView>(blokada, "grvZmiany").FocusedRowHandle = 2;
+                    DateTime poprzednia = Convert.ToDateTime(Pole<GridView>(blokada, "grvZmiany").GetRowCellValue(1, "bz_datamodyfikacji"));
+                    Pole<BarItem>(blokada, "mciPKasowe").PerformClick();
+                    Detektyw.Kasowe.UC_Kasowe kasowe = (Detektyw.Kasowe.UC_Kasowe)Pole<Control>(okno, "frmPanel").Controls[0];
+                    Assert.EndsWith(" (dokumenty kasowe)", okno.Text);
+                    Assert.Equal(poprzednia, Pole<DateEdit>(kasowe, "frdatDataOd").DateTime);
                     okno.Hide();
                 }
             });
