@@ -221,5 +221,45 @@ namespace Detektyw.Tests
                 }
             });
         }
+
+        [Fact]
+        public void Glowna_PasekOdswiezEksportIKreatorWariantow()
+        {
+            Srodowisko.Ui(() =>
+            {
+                Srodowisko.ZaladujFirme();
+                Srodowisko.Konfiguracja(false, Srodowisko.CiagFirmy);
+                Cl_Wspolna.vrgParametr = new elmeTia.Administracja.Cl_Parametr();
+                Cl_Wspolna.vrgParametr.Zaladuj();
+                string plik = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "kasowe_detektyw.csv");
+                System.IO.File.Delete(plik);
+                using (Dialogi d = new Dialogi().Plik(plik)
+                    .Gdy<elmeTia.Warianty.Frm_Warianty>(f =>
+                    {
+                        Dialogi.Pole<Control>(f, "txtNazwa").Text = "Moje";
+                        Dialogi.Kliknij(f, "btnZapisz");
+                        Dialogi.Kliknij(f, "btnZamknij");
+                    }))
+                using (Frm_Glowna okno = Glowna("1101111"))
+                {
+                    Pole<NavBarItem>(okno, "nviKasowe").PerformClick();
+                    UC_Obiekt lista = (UC_Obiekt)Pole<Control>(okno, "frmPanel").Controls[0];
+                    int przed = lista.ZwrocIloscRekordow();
+                    Srodowisko.Skalar("delete from nz__Finanse where nzf_Id = (select min(nzf_Id) from nz__Finanse where nzf_Typ = 17)");
+                    Pole<BarItem>(okno, "tbbOdswiez").PerformClick();                    // "Odśwież" reloads the shown list
+                    Assert.Equal(przed + 1, lista.ZwrocIloscRekordow());
+
+                    Pole<BarItem>(okno, "tbbEksport").PerformClick();                    // "Eksport" writes it as CSV
+                    Assert.Equal(przed + 2, System.IO.File.ReadAllLines(plik).Length);
+                    Assert.StartsWith("Eksport do pliku", d.Komunikaty.Single());
+
+                    Pole<BarItem>(okno, "tbbKreatorWariantow").PerformClick();           // a variant saved for the module...
+                    Pole<NavBarItem>(okno, "nviCeny").PerformClick();
+                    Pole<NavBarItem>(okno, "nviKasowe").PerformClick();                  // ...is in the "Wariant" submenu when it opens
+                    Assert.Equal(new[] { "Moje" }, Pole<BarSubItem>(okno, "frmWariantLista").ItemLinks.Select(l => l.Item.Caption));
+                    okno.Hide();
+                }
+            });
+        }
     }
 }
