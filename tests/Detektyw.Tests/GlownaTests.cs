@@ -261,5 +261,29 @@ namespace Detektyw.Tests
                 }
             });
         }
+
+        [Fact]
+        public void Glowna_ParametryModulDomyslnyIIloscDniListy()
+        {
+            Srodowisko.Ui(() =>
+            {
+                Srodowisko.ZaladujFirme();
+                Srodowisko.Konfiguracja(false, Srodowisko.CiagFirmy);
+                new elmeTia.Administracja.Cl_Parametr(0, "pa_modDom", 9, "").Zapisz();
+                new elmeTia.Administracja.Cl_Parametr(0, "pa_iloscDniKasowe", 20, "").Zapisz();
+                Cl_Wspolna.vrgParametr = new elmeTia.Administracja.Cl_Parametr();
+                using (Frm_Glowna okno = Glowna("1101111"))
+                {
+                    okno.GetType().GetMethod("ZaladujParametry", Prywatne).Invoke(okno, null);
+                    Assert.Equal(E_ObiektRodzaj.Kontrahent, Cl_Wspolna.vrsModulDomyslny);
+                    Pole<NavBarItem>(okno, "nviKasowe").PerformClick();
+                    UC_Obiekt lista = (UC_Obiekt)Pole<Control>(okno, "frmPanel").Controls[0];
+                    Assert.Equal(DateTime.Today.AddDays(-19), Pole<DateEdit>(lista, "frdatDataOd").DateTime.Date);
+                    okno.Hide();
+                }
+                Cl_Wspolna.vrsModulDomyslny = E_ObiektRodzaj.BezTypu;
+                Cl_Wspolna.vrsIloscDniKasowe = 7;
+            });
+        }
     }
 }
