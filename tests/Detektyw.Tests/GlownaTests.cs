@@ -146,7 +146,8 @@ namespace Detektyw.Tests
                     Assert.Same(handlowe, panel.Controls[0]);
 
                     okno.Close();                                                            // "Nie": the window stays
-                    Assert.Equal(new[] { "Czy na pewno chcesz zakończyć pracę programu?" }, d.Komunikaty);
+                    Pole<BarItem>(okno, "mmiProgramWyloguj").PerformClick();                 // log out asks first; "Nie" stays
+                    Assert.Equal(new[] { "Czy na pewno chcesz zakończyć pracę programu?", "Czy na pewno chcesz się wylogować z programu?" }, d.Komunikaty);
                     Assert.True(okno.Visible);
                     okno.Hide();
                 }
