@@ -126,14 +126,6 @@ $$;
 DROP TRIGGER IF EXISTS zzw_det_insBlokadaDKDelete ON ins_blokada;
 CREATE TRIGGER zzw_det_insBlokadaDKDelete AFTER DELETE ON ins_blokada FOR EACH ROW EXECUTE FUNCTION zzf_det_insBlokadaDKDelete();
 
--- Nonzero when the finance triggers are not (all) in place, so the program asks to choose the
--- company again, which installs them.
-CREATE OR REPLACE FUNCTION zzs_det_TriggerFinanseSprawdz() RETURNS int LANGUAGE sql STABLE AS $$
-    SELECT CASE WHEN (SELECT count(*) FROM pg_trigger t
-                       WHERE t.tgname IN ('zzw_det_nzfinanseupdate', 'zzw_det_nzfinansedelete', 'zzw_det_insblokadadkdelete')) = 3
-                THEN 0 ELSE 1 END
-$$;
-
 CREATE OR REPLACE FUNCTION zzf_det_RodzajZmianyNazwa(typ int) RETURNS varchar LANGUAGE sql IMMUTABLE AS $$
     SELECT CASE $1 WHEN 1 THEN 'Dodanie' WHEN 2 THEN 'Modyfikacja' WHEN 3 THEN 'Usunięcie' END::varchar
 $$;

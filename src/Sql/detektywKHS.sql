@@ -184,12 +184,6 @@ DROP TRIGGER IF EXISTS zzw_det_insBlokadaKHDelete ON ins_blokada;
 CREATE TRIGGER zzw_det_insBlokadaKHDelete AFTER DELETE ON ins_blokada
     FOR EACH ROW EXECUTE FUNCTION zzf_det_insBlokadaKHDelete();
 
--- Non-zero when a contractor trigger is missing (Frm_Glowna checks it at start).
-CREATE OR REPLACE FUNCTION zzs_det_TriggerKontrahentSprawdz() RETURNS int LANGUAGE sql STABLE AS $$
-    SELECT 2 - count(*)::int FROM pg_trigger
-     WHERE tgname IN ('zzw_det_insblokadakhinsert', 'zzw_det_insblokadakhdelete')
-$$;
-
 -- The lists the screens read (Detektyw.Kontrahent.DS_Kontrahent).
 
 DROP FUNCTION IF EXISTS zzs_det_KontrahentZmianaPobierz(int, timestamp, timestamp);

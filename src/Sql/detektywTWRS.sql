@@ -223,8 +223,3 @@ RETURNS TABLE ("tpc_tz_id" int, "tpc_poziom" int, "tpc_poziomnazwa" varchar, "tp
      ORDER BY z.tz_id, 2
 $$;
 
--- Checked by the main window: how many of the goods triggers are missing (0 = in place).
-CREATE OR REPLACE FUNCTION zzs_det_TriggerTowarySprawdz() RETURNS int LANGUAGE sql STABLE AS $$
-    SELECT 2 - count(*)::int FROM pg_trigger t
-     WHERE t.tgrelid = 'ins_blokada'::regclass AND t.tgname IN ('zzw_det_insblokadatwrinsert', 'zzw_det_insblokadatwrdelete')
-$$;

@@ -55,7 +55,6 @@ namespace Detektyw.Tests
         private void Tick(object sender, EventArgs e)
         {
             Form okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !vrcObsluzone.Contains(f));
-            if (Environment.GetEnvironmentVariable("DIALOGI_LOG") != null) System.IO.File.AppendAllText("/tmp/dialogi.log", DateTime.Now.ToString("HH:mm:ss.fff ") + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "+" : "-"))) + " kroki=" + vrcKroki.Count + " trwa=" + vrcKrokTrwa.Count + " " + string.Join("|", Komunikaty) + "\n");
             if (okno == null) return;
             if (okno is XtraMessageBoxForm komunikat)
             {

@@ -25,8 +25,6 @@ namespace Detektyw.Tests
             {
                 Srodowisko.ZaladujFirme();
                 Srodowisko.Konfiguracja(false, Srodowisko.CiagFirmy);
-                // The adapters read the program's setting; the config file is read once per process here.
-                Properties.Settings.Default["elmeTiaConnectionString"] = Srodowisko.CiagFirmy;
                 Cl_Wspolna.vrsIloscDniHandlowe = 7;
                 Cl_Wspolna.vrsIloscDniMagazynowe = 7;
             });

@@ -24,9 +24,6 @@ namespace Detektyw.Tests
             Srodowisko.ZaladujFirme();
             Srodowisko.Konfiguracja(false, Srodowisko.CiagFirmy);
             Cl_Wspolna.vrsLicencjaAktywnosc[1] = true;
-            // Mono's settings provider gives the setting's default instead of the config's
-            // connection string (reported); the program's adapters read this setting.
-            Properties.Settings.Default["elmeTiaConnectionString"] = Srodowisko.CiagFirmy;
         }
 
         /// <summary>Edits a cash or bank document as the host does: lock row, the changes, lock row removed.</summary>

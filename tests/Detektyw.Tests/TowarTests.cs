@@ -32,9 +32,6 @@ namespace Detektyw.Tests
         {
             Srodowisko.ZaladujFirme();
             Srodowisko.Konfiguracja(false, Srodowisko.CiagFirmy);
-            // The adapters' connection, as the program's own config gives it (the test host keeps
-            // the config it started with).
-            Properties.Settings.Default["elmeTiaConnectionString"] = Srodowisko.CiagFirmy;
             Srodowisko.Skalar(EdycjaZestawu);
         }
 
