@@ -7,7 +7,5 @@ cd "$(dirname "$0")"
 ./stubs/start.sh
 export MONO_IOMAP=all LANG=pl_PL.UTF-8
 cd src/bin/Release/net48
-if [ -f "valvaNo - Detektyw.exe" ]; then
-  exec mono "valvaNo - Detektyw.exe"
-fi
-echo "The program has no main window in the build yet; the stand-ins are running."
+exec mono "valvaNo - Detektyw.exe"
+

@@ -21,7 +21,8 @@ namespace Stubs.DataProtection
 
         public override XmlNode Decrypt(XmlNode encryptedNode)
         {
-            XmlNode wartosc = encryptedNode.SelectSingleNode("CipherData/CipherValue");
+            // Mono hands in the document that holds EncryptedData, .NET the element itself.
+            XmlNode wartosc = encryptedNode.SelectSingleNode("descendant-or-self::CipherValue");
             byte[] jawne = ProtectedData.Unprotect(Convert.FromBase64String(wartosc.InnerText), null, DataProtectionScope.CurrentUser);
             XmlDocument dokument = new XmlDocument { PreserveWhitespace = true };
             dokument.LoadXml(Encoding.UTF8.GetString(jawne));

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.XtraEditors;
@@ -70,6 +71,93 @@ namespace Detektyw.Tests
                 Assert.Equal(Srodowisko.Uzytkownik, uzytkownik);
                 Assert.Equal(new object[] { Srodowisko.Firma }, firmy2);
             });
+        }
+
+        // xdotool on the program's X windows: the one named by the pattern, waited for.
+        private static string X(string argumenty) => Wynik("xdotool", argumenty);
+
+        private static string Wynik(string polecenie, string argumenty)
+        {
+            Process p = Process.Start(new ProcessStartInfo(polecenie, argumenty) { UseShellExecute = false, RedirectStandardOutput = true });
+            string wynik = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return wynik.Trim();
+        }
+
+        private static string Okno(string wzorzec)
+        {
+            for (int i = 0; i < 120; i++, Thread.Sleep(500))
+            {
+                string okna = X("search --onlyvisible --name \"" + wzorzec + "\"");
+                if (okna.Length > 0) return okna.Split('\n')[0];
+            }
+            throw new TimeoutException(wzorzec);
+        }
+
+        private static void Kliknij(string wzorzec, int x = 10, int y = 10) => X("mousemove --window " + Okno(wzorzec) + " -- " + x + " " + y + " click 1");
+
+        [Fact]
+        public void Start_PierwszeUruchomienieWyborFirmyRestartIOdmowaLicencji()
+        {
+            // The demo company's row in the list the program shows.
+            string[] lista = null;
+            Srodowisko.Ui(() =>
+            {
+                Srodowisko.ZaladujFirme(zeSkryptami: false);
+                Srodowisko.Konfiguracja(start: true);
+                using (new Dialogi().Gdy<Frm_Start2>(f =>
+                {
+                    Polacz(f, Srodowisko.Haslo);
+                    lista = Dialogi.Pole<ListBoxControl>(f, "lstFirma").Items.Cast<object>().Select(o => o.ToString()).ToArray();
+                    f.Close();
+                }))
+                    Cl_Wspolna.WybierzPodmiot(true, false, InsertSystem.SubiektNavireo);
+            });
+
+            // A fresh install: the build with its config as shipped, no licence file.
+            string katalog = Path.Combine(Path.GetTempPath(), "detektyw-instalacja");
+            if (Directory.Exists(katalog)) Directory.Delete(katalog, true);
+            Directory.CreateDirectory(katalog);
+            foreach (string plik in Directory.GetFiles(Srodowisko.Katalog).Where(p => !p.EndsWith(".config") && !p.EndsWith("licencja.txt")))
+                File.Copy(plik, Path.Combine(katalog, Path.GetFileName(plik)));
+            File.Copy(Path.Combine(Srodowisko.Katalog, "program.config"), Path.Combine(katalog, "valvaNo - Detektyw.exe.config"));
+
+            using (Process program = Process.Start(new ProcessStartInfo("mono", "\"valvaNo - Detektyw.exe\"") { WorkingDirectory = katalog, UseShellExecute = false }))
+            {
+                try
+                {
+                    X("windowfocus --sync " + Okno("^Wyb.*r firmy$"));
+                    X("type --delay 80 " + Srodowisko.Serwer);
+                    X("key Tab Tab");
+                    X("type --delay 80 " + Srodowisko.Uzytkownik);
+                    X("key Tab");
+                    X("type --delay 80 " + Srodowisko.Haslo);
+                    Kliknij("^Po.*cz$");
+                    Thread.Sleep(5000);
+                    // The list's first row (above "Zatwierdź"), then down to the demo company.
+                    Kliknij("^Zatwierd", -71, -150);
+                    for (int i = 0; i < Array.IndexOf(lista, Srodowisko.Firma); i++) X("key Down");
+                    Kliknij("^Zatwierd");
+                    Kliknij("^OK$");   // "Zapisano ustawienia.", then the program restarts itself
+
+                    // The new start reads the saved config and stops at the licence check.
+                    X("windowfocus --sync " + Okno("plik licencji"));
+                    // The restarted program runs by its full path.
+                    Process ponowny = Process.GetProcessById(int.Parse(Wynik("pgrep", "-f " + katalog)));
+                    X("key Escape");
+                    Kliknij("^Nie$");   // "Wczytać nowy plik licencji?"
+                    Assert.True(ponowny.WaitForExit(30000));
+                }
+                finally
+                {
+                    // Mono keeps the first process, whose Application.Exit ran inside a dialog, without windows.
+                    if (!program.HasExited) program.Kill();
+                }
+            }
+            string config = File.ReadAllText(Path.Combine(katalog, "valvaNo - Detektyw.exe.config"));
+            Assert.Contains("<value>False</value>", config);
+            Assert.Contains("CipherValue", config);
+            Assert.Equal(1L, Convert.ToInt64(Srodowisko.Skalar("select count(*) from pg_tables where tablename = 'tb_prm_parametr'")));
         }
 
         [Fact]
