@@ -347,12 +347,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             var t = ShownTable;
             if (t == null || t == hookedDokumenty) return;
             hookedDokumenty = t;
-            t.RowHeaderMouseClick += (s, e) =>
+            // A click on a row's header (Mono raises no RowHeaderMouseClick, only MouseClick).
+            t.MouseClick += (s, e) =>
             {
-                if (GridControl.LevelTree.Nodes.Count == 0 || GridControl.MainView != this || e.RowIndex < 0) return;
-                bool rozwiniety = GetMasterRowExpanded(e.RowIndex);
-                FocusedRowHandle = e.RowIndex;   // the clicked row becomes the focused one first
-                SetMasterRowExpanded(e.RowIndex, !rozwiniety);
+                var h = t.HitTest(e.X, e.Y);
+                if (GridControl.LevelTree.Nodes.Count == 0 || GridControl.MainView != this || h.Type != DataGridViewHitTestType.RowHeader || h.RowIndex < 0) return;
+                bool rozwiniety = GetMasterRowExpanded(h.RowIndex);
+                FocusedRowHandle = h.RowIndex;   // the clicked row becomes the focused one first
+                SetMasterRowExpanded(h.RowIndex, !rozwiniety);
             };
             t.RowPostPaint += (s, e) =>
             {

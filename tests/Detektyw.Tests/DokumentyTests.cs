@@ -55,6 +55,20 @@ namespace Detektyw.Tests
             return f;
         }
 
+        // A click of the X server (xdotool) on a row's header, as a user makes it; the events it brings are handled.
+        private static void KliknijNaglowek(DataGridView t, int wiersz, Func<bool> gotowe)
+        {
+            Rectangle r = t.GetRowDisplayRectangle(wiersz, false);
+            Point p = t.PointToScreen(new Point(t.RowHeadersWidth / 2, r.Top + r.Height / 2));
+            System.Threading.Thread.Sleep(SystemInformation.DoubleClickTime + 100);   // not a double click with the one before
+            System.Diagnostics.Process.Start("xdotool", "mousemove " + p.X + " " + p.Y + " click 1").WaitForExit();
+            for (int i = 0; i < 100 && !gotowe(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
         private static string Tekst(DataGridView t, int wiersz, string kolumna) => Convert.ToString(t.Rows[wiersz].Cells[kolumna].FormattedValue);
 
         private static int Wiersz(DataGridView t, string kolumna, string tekst) =>
@@ -128,10 +142,13 @@ namespace Detektyw.Tests
                     Assert.Equal(Color.Green.ToArgb(), Tlo(t, fs, "coldz_rodzaj", out czerwony).ToArgb());
                     Assert.Equal(Color.DarkRed.ToArgb(), Tlo(t, pa, "coldz_rodzaj", out czerwony).ToArgb());
 
+                    // A click on FS's row header (the other row focused) focuses it and shows its details.
                     GridView v = Pole<GridView>(uc, "grvDokumenty");
-                    v.FocusedRowHandle = fs;
-                    v.SetMasterRowExpanded(fs, true);
-                    var detale = Pole<GridControl>(uc, "grcGrid").DetailGrids;
+                    GridControl grid = Pole<GridControl>(uc, "grcGrid");
+                    v.FocusedRowHandle = pa;
+                    KliknijNaglowek(t, fs, () => grid.DetailGrids.Count > 0);
+                    Assert.Equal(fs, v.FocusedRowHandle);
+                    var detale = grid.DetailGrids;
                     DataGridView naglowek = detale.Single(g => g.Name == "Szczegóły").Table, pozycje = detale.Single(g => g.Name == "Pozycje").Table;
                     Assert.Equal(new[] { "100,00", "130,00" }, new[] { Tekst(naglowek, 0, "coldz_dok_WartNetto1"), Tekst(naglowek, 0, "coldz_dok_WartNettoNowy") });
                     ((TabControl)naglowek.Parent.Parent.Parent).SelectedIndex = 0;
@@ -144,6 +161,8 @@ namespace Detektyw.Tests
                     Tlo(pozycje, mlot, "coldpz_tw_IloscNowy", out czerwony);
                     Assert.True(czerwony);
                     Assert.Equal("WKR", Tekst(pozycje, Wiersz(pozycje, "coldpz_rodzaj", "Dodanie"), "coltw_SymbolNowy"));
+                    KliknijNaglowek(t, fs, () => grid.DetailGrids.Count == 0);   // a second click hides them
+                    Assert.False(v.GetMasterRowExpanded(fs));
                 }
             });
         }
