@@ -36,7 +36,8 @@ ALTER TABLE kh__Kontrahent
 
 ALTER TABLE adr__Ewid
     ADD COLUMN IF NOT EXISTS adr_NrDomu varchar(10), ADD COLUMN IF NOT EXISTS adr_NrLokalu varchar(10),
-    ADD COLUMN IF NOT EXISTS adr_IdWojewodztwo int, ADD COLUMN IF NOT EXISTS adr_IdPanstwo int;
+    ADD COLUMN IF NOT EXISTS adr_IdWojewodztwo int, ADD COLUMN IF NOT EXISTS adr_IdPanstwo int,
+    ADD COLUMN IF NOT EXISTS adr_Adres varchar(60), ADD COLUMN IF NOT EXISTS adr_Telefon varchar(35);
 
 CREATE TABLE IF NOT EXISTS adr_Email (am_Id serial PRIMARY KEY, am_IdAdres int NOT NULL, am_Email varchar(255), am_Rodzaj int, am_Podstawowy boolean DEFAULT false);
 CREATE TABLE IF NOT EXISTS tel__Ewid (tel_Id serial PRIMARY KEY, tel_IdAdresu int NOT NULL, tel_Nazwa varchar(50), tel_Numer varchar(35),
@@ -76,16 +77,24 @@ INSERT INTO sl_Panstwo (pa_Id, pa_Nazwa) VALUES (1, 'Polska') ON CONFLICT (pa_Id
 INSERT INTO sl_CechaKh VALUES (1, 'VIP'), (2, 'Eksport') ON CONFLICT DO NOTHING;
 INSERT INTO ba__Bank VALUES (1, 'PKO BP'), (2, 'mBank') ON CONFLICT DO NOTHING;
 
+-- 101 and 102 are the documents' payers and recipients (demo_z_dokumenty.sql), 501 and 502 the cash
+-- and bank documents' counterparties (demo_finanse.sql, which holds their main addresses).
 INSERT INTO kh__Kontrahent (kh_Id, kh_Symbol, kh_Rodzaj, kh_REGON, kh_IdGrupa, kh_IdFormaP, kh_IdBranza, kh_Cena, kh_DataDodania, kh_AdresKoresp)
 VALUES (1, 'BUDMAX', 2, '140000001', 1, 2, 1, 2, '2020-05-04', true),
        (2, 'KOWALSKA', 1, NULL, 2, 1, 2, 1, '2021-02-01', false),
-       (3, 'EKSPORT', 0, NULL, 1, 3, 2, 2, '2022-09-12', false)
+       (3, 'EKSPORT', 0, NULL, 1, 3, 2, 2, '2022-09-12', false),
+       (101, 'HURTNOWA', 2, NULL, 1, 2, 2, 2, '2023-03-01', false),
+       (102, 'PODLIPA', 2, NULL, 2, 1, 2, 1, '2024-06-10', false),
+       (501, 'ORZEL', 2, NULL, 1, 1, 2, 2, '2019-01-15', false),
+       (502, 'SOKOL', 2, NULL, 2, 1, 2, 1, '2019-04-20', false)
 ON CONFLICT DO NOTHING;
-INSERT INTO adr__Ewid (adr_IdObiektu, adr_TypAdresu, adr_Nazwa, adr_NazwaPelna, adr_NIP, adr_Ulica, adr_NrDomu, adr_Miejscowosc, adr_Kod, adr_IdWojewodztwo, adr_IdPanstwo)
-VALUES (1, 1, 'Budmax', 'Budmax Sp. z o.o.', '521-100-20-30', 'Budowlana', '5', 'Warszawa', '02-100', 7, 1),
-       (1, 2, 'Budmax', 'Budmax Sp. z o.o. - korespondencja', NULL, 'Skrytka', '12', 'Warszawa', '02-101', 7, 1),
-       (2, 1, 'Kowalska', 'Maria Kowalska', '951-200-30-40', 'Kwiatowa', '3', 'Kraków', '30-001', 12, 1),
-       (3, 1, 'Eksport', 'Eksport S.A.', '113-300-40-50', 'Portowa', '1', 'Gdańsk', '80-001', NULL, 1);
+INSERT INTO adr__Ewid (adr_IdObiektu, adr_TypAdresu, adr_Nazwa, adr_NazwaPelna, adr_NIP, adr_Ulica, adr_NrDomu, adr_Adres, adr_Miejscowosc, adr_Kod, adr_Telefon, adr_IdWojewodztwo, adr_IdPanstwo)
+VALUES (1, 1, 'Budmax', 'Budmax Sp. z o.o.', '521-100-20-30', 'Budowlana', '5', 'Budowlana 5', 'Warszawa', '02-100', '22 100 20 30', 7, 1),
+       (1, 2, 'Budmax', 'Budmax Sp. z o.o. - korespondencja', NULL, 'Skrytka', '12', 'Skrytka 12', 'Warszawa', '02-101', NULL, 7, 1),
+       (2, 1, 'Kowalska', 'Maria Kowalska', '951-200-30-40', 'Kwiatowa', '3', 'Kwiatowa 3', 'Kraków', '30-001', NULL, 12, 1),
+       (3, 1, 'Eksport', 'Eksport S.A.', '113-300-40-50', 'Portowa', '1', 'Portowa 1', 'Gdańsk', '80-001', NULL, NULL, 1),
+       (101, 1, 'Hurtownia Nowa', 'Hurtownia Nowa Sp. j.', '676-000-11-22', 'Krótka', '7', 'Krótka 7', 'Kraków', '30-002', '12 345 67 80', 12, 1),
+       (102, 1, 'Sklep Pod Lipą', 'Sklep Pod Lipą Ewa Lipa', '779-000-33-44', 'Lipowa', '1', 'Lipowa 1', 'Poznań', '60-100', '61 222 33 44', NULL, 1);
 INSERT INTO adr_Email (am_IdAdres, am_Email, am_Rodzaj, am_Podstawowy)
 SELECT adr_Id, 'biuro@budmax.pl', 1, true FROM adr__Ewid WHERE adr_IdObiektu = 1 AND adr_TypAdresu = 1;
 INSERT INTO tel__Ewid (tel_IdAdresu, tel_Nazwa, tel_Numer, tel_Podstawowy, tel_Rodzaj)

@@ -61,7 +61,8 @@ INSERT INTO adr_Historia (adrh_Id, adrh_IdAdresu, adrh_Nazwa, adrh_Adres, adrh_K
     (103, NULL, 'Sklep Pod Lipą', 'Lipowa 1', '60-100', 'Poznań', '779-000-33-44', '61 222 33 44')
 ON CONFLICT DO NOTHING;
 
--- Trade: FS 2, PA 21, FZ 1; warehouse: WZ 11 (issued for the FS), PZ 10. Contractors 101, 102.
+-- Trade: FS 2, PA 21, FZ 1; warehouse: WZ 11 (issued for the FS), PZ 10. Contractors 101, 102
+-- (demo_kontrahenci.sql); address snapshots 101, 102 (Hurtownia Nowa before and after its move), 103.
 INSERT INTO dok__Dokument (dok_Id, dok_Typ, dok_NrPelny, dok_NrPelnyOryg, dok_MagId, dok_DoDokId, dok_Wystawil, dok_Odebral,
     dok_DataWyst, dok_WartNetto, dok_WartBrutto, dok_KwDoZaplaty, dok_Uwagi, dok_Status, dok_KatId, dok_KwGotowka,
     dok_KwPrzelew, dok_PlatTermin, dok_PlatnikId, dok_PlatnikAdreshId, dok_OdbiorcaId, dok_OdbiorcaAdreshId, dok_CenyPoziom,

@@ -286,6 +286,35 @@ namespace Detektyw.Tests
         }
 
         [Fact]
+        public void Szczegoly_KartaKontrahenta_ObecneDanePlatnikaIOdbiorcyUsunietyBezDanych()
+        {
+            // FS 1/2026 gets another recipient; its payer, Hurtownia Nowa, has moved since the document (snapshot: Długa 5).
+            Srodowisko.Skalar("UPDATE dok__Dokument SET dok_OdbiorcaId = 102, dok_OdbiorcaAdreshId = 103 WHERE dok_Id = 1");
+            int dzId = Convert.ToInt32(Srodowisko.Skalar("SELECT max(dz_id) FROM tb_det_DokumentZmiana"));
+            Srodowisko.Ui(() =>
+            {
+                List<string> karty = new List<string>();
+                Action<frmKontrahentInfo> czytaj = f =>
+                {
+                    karty.Add(string.Join("|", new[] { "lblNazwa", "lblAdres", "lblMiejscowosc", "lblNIP", "lblTelefon" }.Select(n => Dialogi.Pole<LabelControl>(f, n).Text)));
+                    Dialogi.Kliknij(f, "btnZamknij");
+                };
+                using (Frm_Dokument okno = new Frm_Dokument(dzId) { vrcDokId = 1 })
+                using (new Dialogi().Gdy(czytaj).Gdy(czytaj).Gdy(czytaj))
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    Dialogi.Kliknij(okno, "frmPlatnikPInfo");
+                    Dialogi.Kliknij(okno, "frmOdbiorcaNInfo");
+                    Srodowisko.Skalar("DELETE FROM adr__Ewid WHERE adr_IdObiektu = 102; DELETE FROM kh__Kontrahent WHERE kh_Id = 102");
+                    Dialogi.Kliknij(okno, "frmOdbiorcaNInfo");
+                }
+                Assert.Equal(new[] { "Hurtownia Nowa|Krótka 7|30-002 Kraków|676-000-11-22|12 345 67 80",
+                    "Sklep Pod Lipą|Lipowa 1|60-100 Poznań|779-000-33-44|61 222 33 44", "Brak danych kontrahenta||||" }, karty);
+            });
+        }
+
+        [Fact]
         public void Filtry_DodanieIstniejacyOdrzuconyUsuniecie()
         {
             Srodowisko.Ui(() =>
