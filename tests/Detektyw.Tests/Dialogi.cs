@@ -72,7 +72,7 @@ namespace Detektyw.Tests
             {
                 Action<Form> krok = vrcKroki.Dequeue().Item2;
                 vrcKrokTrwa.Add(okno);
-                okno.BeginInvoke((Action)(() => { try { krok(okno); } finally { vrcKrokTrwa.Remove(okno); } }));
+                okno.BeginInvoke((Action)(() => { try { krok(okno); } catch (Exception e) { Srodowisko.Przerwij(e); } finally { vrcKrokTrwa.Remove(okno); } }));
             }
         }
 

@@ -32,6 +32,7 @@ namespace Detektyw.Tests
         {
             // Application.ExecutablePath (Mono: the first command-line argument) names the
             // program's exe here, so StartupPath and the exe's config are where the program keeps them.
+            System.Windows.Forms.Application.ThreadException += (s, e) => Przerwij(e.Exception);
             string exe = Path.Combine(Katalog, "valvaNo - Detektyw.exe");
             mono_runtime_set_main_args(1, new[] { exe });
             // OpenExeConfiguration wants the exe to exist; the program builds as a library for now.
@@ -41,6 +42,17 @@ namespace Detektyw.Tests
             string wlasny = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
             File.Delete(wlasny);
             Process.Start("ln", "-s \"" + PlikConfig + "\" \"" + wlasny + "\"").WaitForExit();
+        }
+
+        /// <summary>
+        /// Ends the run with the trace of what a UI event or a queued step threw: Mono shows its own
+        /// error window for the one and keeps the other to itself, and either way the test would wait
+        /// in a modal window for good.
+        /// </summary>
+        public static void Przerwij(Exception e)
+        {
+            Console.Error.WriteLine(e);
+            Environment.Exit(1);
         }
 
         public static string CiagPolaczenia(string baza) =>
