@@ -30,9 +30,9 @@ namespace Detektyw.Tests
 
         static Srodowisko()
         {
+            System.Windows.Forms.Application.ThreadException += (s, e) => Przerwij(e.Exception);
             // Application.ExecutablePath (Mono: the first command-line argument) names the
             // program's exe here, so StartupPath and the exe's config are where the program keeps them.
-            System.Windows.Forms.Application.ThreadException += (s, e) => Przerwij(e.Exception);
             string exe = Path.Combine(Katalog, "valvaNo - Detektyw.exe");
             mono_runtime_set_main_args(1, new[] { exe });
             // OpenExeConfiguration wants the exe to exist; the program builds as a library for now.
