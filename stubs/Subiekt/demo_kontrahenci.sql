@@ -36,8 +36,7 @@ ALTER TABLE kh__Kontrahent
 
 ALTER TABLE adr__Ewid
     ADD COLUMN IF NOT EXISTS adr_NrDomu varchar(10), ADD COLUMN IF NOT EXISTS adr_NrLokalu varchar(10),
-    ADD COLUMN IF NOT EXISTS adr_IdWojewodztwo int, ADD COLUMN IF NOT EXISTS adr_IdPanstwo int,
-    ADD COLUMN IF NOT EXISTS adr_Adres varchar(60), ADD COLUMN IF NOT EXISTS adr_Telefon varchar(35);
+    ADD COLUMN IF NOT EXISTS adr_IdWojewodztwo int, ADD COLUMN IF NOT EXISTS adr_IdPanstwo int;
 
 CREATE TABLE IF NOT EXISTS adr_Email (am_Id serial PRIMARY KEY, am_IdAdres int NOT NULL, am_Email varchar(255), am_Rodzaj int, am_Podstawowy boolean DEFAULT false);
 CREATE TABLE IF NOT EXISTS tel__Ewid (tel_Id serial PRIMARY KEY, tel_IdAdresu int NOT NULL, tel_Nazwa varchar(50), tel_Numer varchar(35),
