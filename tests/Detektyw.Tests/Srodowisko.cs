@@ -31,6 +31,9 @@ namespace Detektyw.Tests
         static Srodowisko()
         {
             System.Windows.Forms.Application.ThreadException += (s, e) => Przerwij(e.Exception);
+            // Mono's file dialogs open in the desktop folder when they remember no other, and on a
+            // machine without one first stop at a "does not exist" message box.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             // Application.ExecutablePath (Mono: the first command-line argument) names the
             // program's exe here, so StartupPath and the exe's config are where the program keeps them.
             string exe = Path.Combine(Katalog, "valvaNo - Detektyw.exe");
