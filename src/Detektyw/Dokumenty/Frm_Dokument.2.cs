@@ -659,7 +659,7 @@ namespace Detektyw.Dokumenty
 
 
                 // Kredyt kupiecki
-                if (drv.dz_dok_Typ == 1 || drv.dz_dok_Typ == 2 || drv.dz_dok_Typ == 21 || drv.dz_dok_Typ == 5 || drv.dz_dok_Typ == 6)
+                if (!drv.Isdz_dok_TypNull() && (drv.dz_dok_Typ == 1 || drv.dz_dok_Typ == 2 || drv.dz_dok_Typ == 21 || drv.dz_dok_Typ == 5 || drv.dz_dok_Typ == 6))
                 {
 
                     // dz_dok_KwDoZaplaty
