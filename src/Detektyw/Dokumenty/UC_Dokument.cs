@@ -961,10 +961,10 @@ namespace Detektyw.Dokumenty
         /// </summary>
         private void grvDokumenty_MasterRowExpanding(object sender, MasterRowCanExpandEventArgs e)
         {
-            // Detail rows are loaded when the row expands, for the binding source's current row.
+            // Detail rows are loaded when the row expands, for the row being expanded.
             // Because ClearBeforeFill is true here, the detail tables hold only this change's
             // rows.
-            int vrmDzId = (int)((DataRowView)zzsdetDokumentZmianyListaBindingSource.Current).Row["dz_id"];
+            int vrmDzId = (int)grvDokumenty.GetDataRow(e.RowHandle)["dz_id"];
             zzs_det_DokumentPozycjeZmianyListaTableAdapter.Fill(dS_Dokumenty.zzs_det_DokumentPozycjeZmianyLista, vrmDzId);
             zzs_det_DokumentSzczegolyPobierzTableAdapter.Fill(dS_Dokumenty.zzs_det_DokumentSzczegolyPobierz, vrmDzId);
         }
