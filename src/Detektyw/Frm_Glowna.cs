@@ -331,8 +331,8 @@ namespace Detektyw {
 					int[,] vrlLicencja = new int[5, 9] { { 0, 1, 3, 4, 4, 5, 5, 6, 6 }, { 0, 0, -1, -1, -1, -1, -1, -1, -1 }, { 0, 0, 0, -1, -1, -1, -1, -1, -1 }, { 1, 1, -1, -1, -1, -1, -1, -1, -1 }, { 3, -1, -1, -1, -1, -1, -1, -1, -1 } };
 					// Per trigger: 1 means enable it, 0 means disable it, -1 means the slot is
 					// empty. A trigger that does not exist in the database returns no row and
-					// stays 0 but is never touched, because the second pass only acts on values
-					// set in the first.
+					// stays -1, so it is never touched, because the second pass only acts on
+					// values set in the first.
 					int[,] vrlAktywne = new int[5, 9];
 
 					System.Data.SqlClient.SqlConnection vrlPrzyklad = new System.Data.SqlClient.SqlConnection(Properties.Settings.Default.elmeTiaConnectionString);
@@ -356,6 +356,7 @@ namespace Detektyw {
 								// The reader must be closed before the next ExecuteReader or
 								// ExecuteNonQuery on the same connection, otherwise SQL Server
 								// refuses a second open reader.
+								vrlAktywne[vrlT, vrlI] = -1;
 								System.Data.SqlClient.SqlDataReader vrlCzytanie = vrlPolecenie.ExecuteReader();
 
 								while (vrlCzytanie.Read()) {

@@ -200,6 +200,8 @@ namespace Detektyw.Tests
                 using (Dialogi d = new Dialogi())
                 using (Frm_Glowna okno = Glowna("1011111"))   // cash and bank not licensed
                 {
+                    // A trigger missing from the database is left alone.
+                    Srodowisko.Skalar("drop trigger zzw_det_nzFinanseDelete on nz__Finanse");
                     MethodInfo triggery = okno.GetType().GetMethod("SprawdzTriggeryModulow", Prywatne);
                     triggery.Invoke(okno, new object[] { true });
                     Assert.Equal("D", Stan("zzw_det_nzFinanseUpdate"));
