@@ -219,24 +219,31 @@ namespace elmeTia.Administracja {
         {
             if (vrcParametr != null)
             {
+                bool vrlZnaleziony = false;
                 //aktualizuj w liscie
                 foreach (Cl_Parametr vrlCzytanyParametr in vrcParametr)
                 {
                     if (vrlCzytanyParametr.Nazwa == vrpNazwa)
                     {
                         // This instance takes over the matched entry's id, so a following Zapisz
-                        // updates that row. If no entry matches, this instance is left unchanged
-                        // and a save writes its own fields.
+                        // updates that row. If no entry matches and a save is asked for, the value
+                        // is saved as a new setting and added to the list.
                         vrcPaId = vrlCzytanyParametr.vrcPaId;
                         // The chained assignments change the list entry and this instance together
                         // so both hold the same values.
                         vrcNazwa = vrlCzytanyParametr.vrcNazwa = vrpNazwa;
                         vrcWartosc = vrlCzytanyParametr.vrcWartosc = vrpWartosc;
                         vrcOpis = vrlCzytanyParametr.vrcOpis = vrpOpis;
+                        vrlZnaleziony = true;
                         break;
                     }
                 }
 
+                if (!vrlZnaleziony && vrpZapisz)
+                {
+                    Dodaj(new Cl_Parametr(0, vrpNazwa, vrpWartosc, vrpOpis));
+                    return;
+                }
             }
             else
             {
