@@ -199,6 +199,11 @@ namespace elmeTia
                         {
                             frtxtUzytkownik.Text = ps.Split('=')[1];
                         }
+
+                        if (!bitAutorzyacja && ps.Contains("Password="))
+                        {
+                            frtxtHaslo.Text = ps.Substring(ps.IndexOf('=') + 1);
+                        }
                     }
 
                     // No company is preselected, so Zatwierdź asks the user to choose one.
@@ -346,9 +351,9 @@ namespace elmeTia
                             vrcFirmy.Add(rdDane[0].ToString());
                         }
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
-                        throw ex;
+                        // A database that this login cannot open or switch to is skipped.
                     }
                     finally
                     {

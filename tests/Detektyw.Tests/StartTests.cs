@@ -40,6 +40,7 @@ namespace Detektyw.Tests
                         lista = firmy.Items.Cast<object>().Select(o => o.ToString()).ToArray();
                         firmy.SelectedIndex = Array.IndexOf(lista, Srodowisko.Firma);
                         Dialogi.Kliknij(f, "btnZatwierdz");
+                        f.Close();
                     }))
                 {
                     Cl_Wspolna.WybierzPodmiot(true, false, InsertSystem.SubiektNavireo);
@@ -55,21 +56,30 @@ namespace Detektyw.Tests
                 Assert.Contains("Initial Catalog=" + Srodowisko.Firma, ciag);
                 Assert.Equal(1L, Convert.ToInt64(Srodowisko.Skalar("select count(*) from pg_tables where tablename = 'tb_prm_parametr'")));
 
-                // Started again with Start = False: the saved server, user and company are shown.
+                // Started again with Start = False: the saved server, user and company are shown,
+                // and confirming the company without retyping the password keeps the saved login.
                 Cl_Wspolna.vrsCiagPolaczenia = ciag;
                 string serwer = null, uzytkownik = null;
                 object[] firmy2 = null;
-                using (new Dialogi().Gdy<Frm_Start2>(f =>
+                using (Dialogi d = new Dialogi().Gdy<Frm_Start2>(f =>
                 {
                     serwer = Dialogi.Pole<TextBox>(f, "frtxtSerwer").Text;
                     uzytkownik = Dialogi.Pole<TextBox>(f, "frtxtUzytkownik").Text;
-                    firmy2 = Dialogi.Pole<ListBoxControl>(f, "lstFirma").Items.Cast<object>().ToArray();
+                    ListBoxControl firmy = Dialogi.Pole<ListBoxControl>(f, "lstFirma");
+                    firmy2 = firmy.Items.Cast<object>().ToArray();
+                    firmy.SelectedIndex = 0;
+                    Dialogi.Kliknij(f, "btnZatwierdz");
                     f.Close();
                 }))
+                {
                     Cl_Wspolna.WybierzPodmiot(false, false, InsertSystem.SubiektNavireo);
+                    Assert.Equal(new[] { "Zapisano ustawienia." }, d.Komunikaty);
+                }
                 Assert.Equal(Srodowisko.Serwer, serwer);
                 Assert.Equal(Srodowisko.Uzytkownik, uzytkownik);
                 Assert.Equal(new object[] { Srodowisko.Firma }, firmy2);
+                config.Load(Srodowisko.PlikConfig);
+                Assert.Contains("Password=" + Srodowisko.Haslo, config.SelectSingleNode("//connectionStrings/add").Attributes["connectionString"].Value);
             });
         }
 
