@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Detektyw.Tests
 {
-    // Issue 5: the period lock's change history.
+    // The period lock's change history.
     public class BlokadaTests
     {
         [Fact]

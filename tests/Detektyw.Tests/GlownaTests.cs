@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Detektyw.Tests
 {
-    // The main window behind the licence (issue 5's list and drill-down, issue 8): the start
+    // The main window behind the licence (with the period lock's list and drill-down): the start
     // sequence of its Load has run, and the test uses the window's own menus and handlers.
     public class GlownaTests
     {

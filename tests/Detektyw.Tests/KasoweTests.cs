@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Detektyw.Tests
 {
-    // Issue 4, part B: cash documents and bank operations (recording, UC_Kasowe, Frm_Kasowy, frmOperacjeBankowe).
+    // Cash documents and bank operations (recording, UC_Kasowe, Frm_Kasowy, frmOperacjeBankowe).
     public class KasoweTests
     {
         private static void Przygotuj()

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Detektyw.Tests
 {
-    // Issue 7: contractors: recording, the "Kontrahenci" list and the change details.
+    // Contractors: recording, the "Kontrahenci" list and the change details.
     public class KontrahentTests
     {
         // The host edits contractor 1 (Budmax): opens it (lock row), changes its card, main address,

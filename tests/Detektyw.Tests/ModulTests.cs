@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Detektyw.Tests
 {
-    // Issue 3: grid variants and export, on a grid of changes like the module screens show.
+    // Grid variants and export, on a grid of changes like the module screens show.
     public class ModulTests
     {
         private static GridControl Siatka(Form okno)

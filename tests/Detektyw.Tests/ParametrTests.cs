@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Detektyw.Tests
 {
-    // Issue 2, job 5: the parameter store.
+    // The parameter store.
     public class ParametrTests
     {
         [Fact]

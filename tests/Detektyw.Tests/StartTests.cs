@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Detektyw.Tests
 {
-    // Issue 2: company selection, licence check, login and splash.
+    // Company selection, licence check, login and splash.
     public class StartTests
     {
         private static void Polacz(Frm_Start2 f, string haslo)

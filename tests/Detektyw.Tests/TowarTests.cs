@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Detektyw.Tests
 {
-    // Issue 6: goods and prices, their change history, lists and details.
+    // Goods and prices, their change history, lists and details.
     public class TowarTests
     {
         // The host edits the set ZESTAW-1 (id 3) as user Nowak on KASA-2: opens it, changes its

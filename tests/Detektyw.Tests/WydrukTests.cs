@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Detektyw.Tests
 {
-    // Issue 4, job 6: print from a list: the print dialog for the range and the chosen types opens
+    // Print from a list: the print dialog for the range and the chosen types opens
     // the report's preview with the recorded changes, or says there is nothing to print.
     public class WydrukTests
     {
