@@ -170,12 +170,12 @@ namespace elmeTia
                     // "srv\inst", but a value that itself contains '=' is cut at that character.
                     // The key checks are case-sensitive and must match exactly as written.
                     string[] ciagPolaczenia = vrcCiagPolaczenia.Split(';');
-                    bool bitAutorzyacja = false;
+                    bool bitAutoryzacja = false;
 
                     if (vrcCiagPolaczenia.Contains("Integrated Security=True"))
                     {
                         frbitAutoryzacja.Checked = true;
-                        bitAutorzyacja = true;
+                        bitAutoryzacja = true;
                         frtxtUzytkownik.Enabled = false;
                         frtxtHaslo.Enabled = false;
                     }
@@ -195,12 +195,12 @@ namespace elmeTia
 
                         // With Windows authentication the user name is left empty, because those
                         // fields are disabled.
-                        if (!bitAutorzyacja && ps.Contains("User ID="))
+                        if (!bitAutoryzacja && ps.Contains("User ID="))
                         {
                             frtxtUzytkownik.Text = ps.Split('=')[1];
                         }
 
-                        if (!bitAutorzyacja && ps.Contains("Password="))
+                        if (!bitAutoryzacja && ps.Contains("Password="))
                         {
                             frtxtHaslo.Text = ps.Substring(ps.IndexOf('=') + 1);
                         }
