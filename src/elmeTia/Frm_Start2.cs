@@ -167,7 +167,8 @@ namespace elmeTia
                 {
                     // Existing connection string, used when this is not the first run. Each part
                     // is split on '=' and index 1 is taken, so "Data Source=srv\inst" gives
-                    // "srv\inst", but a value that itself contains '=' is cut at that character.
+                    // "srv\inst", but a value that itself contains '=' is cut at that character
+                    // (the password alone is taken whole, after its first '=').
                     // The key checks are case-sensitive and must match exactly as written.
                     string[] ciagPolaczenia = vrcCiagPolaczenia.Split(';');
                     bool bitAutoryzacja = false;
