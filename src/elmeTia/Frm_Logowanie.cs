@@ -210,7 +210,7 @@ namespace elmeTia
                 if (frtxtHaslo.Text.Trim().Length > 0) s = valvaNo.Szyfruj(frtxtHaslo.Text);
                 if (valvaNo.SzyfrySaRowne(s, strPasswd) && frtxtLogin.Text == strLogin) 
                 {
-                    Cl_Wspolna.vrsUzytkownikId = Convert.ToInt16(vrcUzytkownikDT.Rows[frintUzytkownik.SelectedIndex]["uz_Id"]);
+                    Cl_Wspolna.vrsUzytkownikId = 0; // the admin is no host user: no row of the hidden list
                     Cl_Wspolna.vrsUzytkownikNazwa = frtxtLogin.Text;
                     Cl_Wspolna.vrsUzytkownikNazwaSub = Cl_Wspolna.vrsUzytkownikNazwa;
                     Cl_Wspolna.vrsUzytkownikHaslo = frtxtHaslo.Text;

@@ -242,6 +242,15 @@ namespace Detektyw.Tests
                 }
                 using (loguj("kierownik", "tajne"))
                     Assert.Equal(DialogResult.OK, new Frm_Logowanie(Srodowisko.CiagFirmy, 2).ShowDialog());
+
+                // The admin is no host user: the login neither takes a host user's id nor needs one to exist.
+                Srodowisko.Skalar("update pd_Uzytkownik set uz_Status = 0");
+                using (Dialogi d = loguj("kierownik", "tajne").Gdy<Frm_Logowanie>(f => f.Close()))
+                {
+                    Assert.Equal(DialogResult.OK, new Frm_Logowanie(Srodowisko.CiagFirmy, 2).ShowDialog());
+                    Assert.Empty(d.Komunikaty);
+                }
+                Assert.Equal(0, Cl_Wspolna.vrsUzytkownikId);
             });
         }
 
